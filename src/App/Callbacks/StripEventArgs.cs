@@ -1,0 +1,38 @@
+using System;
+using System.Windows.Forms;
+
+namespace App.Callbacks {
+	// event arguments
+	public class StripEventArgs : EventArgs {
+		/// <summary>
+		/// The strip the event refers to, fixed at construction.
+		/// </summary>
+		private ToolStrip affectedStrip;
+
+		internal StripEventArgs(ToolStrip in_affectedStrip) {
+			affectedStrip = in_affectedStrip;
+		}
+
+		public ToolStrip Strip {
+			get { return affectedStrip; }
+		}
+	}
+
+
+	public class StripItemsEventArgs : StripEventArgs {
+		private ToolStripItem[] availableItems;
+		internal StripItemsEventArgs(ToolStrip in_affectedStrip) : base(in_affectedStrip) { }
+
+		/// <summary>
+		/// Hides the base Strip with the item array. Code that reads it through a StripEventArgs
+		/// reference gets the ToolStrip instead.
+		/// </summary>
+		public new ToolStripItem[] Strip {
+			get { return availableItems; }
+		}
+
+		public ToolStripItem[] AvailableItems {
+			set { availableItems = value; }
+		}
+	}
+}
