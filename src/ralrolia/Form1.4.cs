@@ -9,6 +9,7 @@ using System.Drawing.Printing;
 using System.Configuration;
 using ralrolia.tcp;
 using ralrolia.xvt;
+using App.Callbacks;
 
 namespace ralrolia {
     public partial class Form1 : Form {
@@ -615,7 +616,7 @@ namespace ralrolia {
 
             p = System.Reflection.Assembly.GetExecutingAssembly().Location;
             int x = p.LastIndexOf('\\');
-            if (x == 0) {
+            if (x < 0) {
                 thelp = "mtn3812.chm";
             } else {
                 // The help file is expected in the same folder as the executable.
@@ -688,12 +689,12 @@ namespace ralrolia {
 
             String currentDirName = System.IO.Directory.GetCurrentDirectory();
 
-            m_disconnect = new do_disconnect(Ondisconnect);
-            m_show_message = new show_message(Onshowmessage);
-            m_logdata = new logrwloga(Onlogdata);
-            m_terminal_data = new terminal_data(Onterminal_data);
-            m_tcpfail = new tcp_fail(Ontcpfail);
-            m_vtwrite = new vtwrite(Onvtwrite);
+            m_disconnect = new NotifyHandler(Ondisconnect);
+            m_show_message = new MessageHandler(Onshowmessage);
+            m_logdata = new DataChunkHandler(Onlogdata);
+            m_terminal_data = new BufferHandler(Onterminal_data);
+            m_tcpfail = new TextHandler(Ontcpfail);
+            m_vtwrite = new BytesHandler(Onvtwrite);
 
 
             statusBarToolStripMenuItem.Click += Onstatusbartoggle;
@@ -710,6 +711,11 @@ namespace ralrolia {
             toolStrip1.Invalidate();
 
             update_toolbar_status();
+            show_printer();
+            logTrafficToolStripMenuItem.Checked = param_log_traffic;
+            if (command_string_N != null) {
+                Text = command_string_N;
+            }
 
             load_ebcdic_file();
 
@@ -839,7 +845,7 @@ namespace ralrolia {
             string thelp, thelp2;
             string p = System.Reflection.Assembly.GetExecutingAssembly().Location;
             int x = p.LastIndexOf('\\');
-            if (x == 0) {
+            if (x < 0) {
                 thelp = "ebcdic." + param_codepage;
             } else {
                 thelp = p.Remove(x) + @"\" + "ebcdic." + param_codepage;
@@ -1009,6 +1015,8 @@ namespace ralrolia {
         }
 
         private void fileToolStripMenuItem1_Click(object sender, EventArgs e) {
+            connectToolStripMenuItem.Click -= menu_new_edit_Click;
+            connectToolStripMenuItem.Click -= connect_name_Click;
 
             // In restricted mode with /H, no session list is offered, and the Connect item goes to
             // the session editor.

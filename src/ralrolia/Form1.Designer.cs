@@ -349,5 +349,486 @@ namespace ralrolia {
                 ralrolia.Properties.Settings.Default.Save();
             }
         }
+            private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.fileToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.newSessionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.newSessionToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.connectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.disconnectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.configurationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.importToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.resetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveShortcutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.licenseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.logTrafficToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.viewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.statusBarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolBarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.detailsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.customizeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.contentsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.connectToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.disconnectToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.startToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.stopToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.trayToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
+            this.status_menutext = new System.Windows.Forms.ToolStripStatusLabel();
+            this.status_online = new System.Windows.Forms.ToolStripStatusLabel();
+            this.status_devname = new System.Windows.Forms.ToolStripStatusLabel();
+            this.statusline_printer = new System.Windows.Forms.ToolStripStatusLabel();
+            this.statusline_printer_status = new System.Windows.Forms.ToolStripStatusLabel();
+            this.listView_jobs = new System.Windows.Forms.ListView();
+            this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader4 = new System.Windows.Forms.ColumnHeader();
+            this.contextMenuTray = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.openToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.traymenu_about = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
+            this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
+            this.customizeToolStrip1 = new App.Callbacks.ToolStripCustomizer(this.components);
+            this.customizeToolStrip1.SelectedToolStripChanged += new App.Callbacks.ChangedHandler(this.customizeToolStrip1_SelectedToolStripChanged);
+            this.icon1 = ralrolia.Properties.Resources.icon1;
+            this.icon2 = ralrolia.Properties.Resources.icon2;
+            this.icon3 = ralrolia.Properties.Resources.icon3;
+            this.menuStrip1.SuspendLayout();
+            this.statusStrip1.SuspendLayout();
+            this.toolStrip1.SuspendLayout();
+            this.contextMenuTray.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem1,
+            this.viewToolStripMenuItem,
+            this.toolsToolStripMenuItem,
+            this.helpToolStripMenuItem});
+            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.TabIndex = 0;
+            // 
+            // fileToolStripMenuItem1
+            // 
+            this.fileToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.newSessionToolStripMenuItem,
+            this.newSessionToolStripMenuItem1,
+            this.connectToolStripMenuItem,
+            this.disconnectToolStripMenuItem,
+            this.configurationToolStripMenuItem,
+            this.saveShortcutToolStripMenuItem,
+            this.licenseToolStripMenuItem,
+            this.logTrafficToolStripMenuItem,
+            this.exitToolStripMenuItem1});
+            this.fileToolStripMenuItem1.Name = "fileToolStripMenuItem1";
+            this.fileToolStripMenuItem1.Text = "&File";
+            this.fileToolStripMenuItem1.DropDownOpening += new System.EventHandler(this.fileToolStripMenuItem1_Click);
+            // 
+            // newSessionToolStripMenuItem
+            // 
+            this.newSessionToolStripMenuItem.Name = "newSessionToolStripMenuItem";
+            this.newSessionToolStripMenuItem.Text = "&New session...";
+            this.newSessionToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.newSessionToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.newSessionToolStripMenuItem.Click += new System.EventHandler(this.menu_new_edit_Click);
+            // 
+            // newSessionToolStripMenuItem1
+            // 
+            this.newSessionToolStripMenuItem1.Name = "newSessionToolStripMenuItem1";
+            this.newSessionToolStripMenuItem1.Text = "&Edit session...";
+            this.newSessionToolStripMenuItem1.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.newSessionToolStripMenuItem1.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.newSessionToolStripMenuItem1.Click += new System.EventHandler(this.menu_new_edit_Click);
+            // 
+            // connectToolStripMenuItem
+            // 
+            this.connectToolStripMenuItem.Name = "connectToolStripMenuItem";
+            this.connectToolStripMenuItem.Text = "&Connect";
+            this.connectToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.connectToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            // 
+            // disconnectToolStripMenuItem
+            // 
+            this.disconnectToolStripMenuItem.Name = "disconnectToolStripMenuItem";
+            this.disconnectToolStripMenuItem.Text = "&Disconnect";
+            this.disconnectToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.disconnectToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.disconnectToolStripMenuItem.Click += new System.EventHandler(this.disconnect_Click);
+            // 
+            // configurationToolStripMenuItem
+            // 
+            this.configurationToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.importToolStripMenuItem,
+            this.exportToolStripMenuItem,
+            this.resetToolStripMenuItem});
+            this.configurationToolStripMenuItem.Name = "configurationToolStripMenuItem";
+            this.configurationToolStripMenuItem.Text = "C&onfiguration";
+            this.configurationToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.configurationToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            // 
+            // importToolStripMenuItem
+            // 
+            this.importToolStripMenuItem.Name = "importToolStripMenuItem";
+            this.importToolStripMenuItem.Text = "&Import...";
+            this.importToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.importToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.importToolStripMenuItem.Click += new System.EventHandler(this.importToolStripMenuItem_Click);
+            // 
+            // exportToolStripMenuItem
+            // 
+            this.exportToolStripMenuItem.Name = "exportToolStripMenuItem";
+            this.exportToolStripMenuItem.Text = "&Export...";
+            this.exportToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.exportToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.exportToolStripMenuItem.Click += new System.EventHandler(this.exportToolStripMenuItem_Click);
+            // 
+            // resetToolStripMenuItem
+            // 
+            this.resetToolStripMenuItem.Name = "resetToolStripMenuItem";
+            this.resetToolStripMenuItem.Text = "&Reset";
+            this.resetToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.resetToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.resetToolStripMenuItem.Click += new System.EventHandler(this.resetToolStripMenuItem_Click);
+            // 
+            // saveShortcutToolStripMenuItem
+            // 
+            this.saveShortcutToolStripMenuItem.Name = "saveShortcutToolStripMenuItem";
+            this.saveShortcutToolStripMenuItem.Text = "&Save shortcut...";
+            this.saveShortcutToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.saveShortcutToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.saveShortcutToolStripMenuItem.Click += new System.EventHandler(this.saveShortcutToolStripMenuItem_Click);
+            // 
+            // licenseToolStripMenuItem
+            // 
+            this.licenseToolStripMenuItem.Name = "licenseToolStripMenuItem";
+            this.licenseToolStripMenuItem.Text = "&License...";
+            this.licenseToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.licenseToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.licenseToolStripMenuItem.Click += new System.EventHandler(this.licenseToolStripMenuItem_Click);
+            // 
+            // logTrafficToolStripMenuItem
+            // 
+            this.logTrafficToolStripMenuItem.Name = "logTrafficToolStripMenuItem";
+            this.logTrafficToolStripMenuItem.Text = "Log &traffic";
+            this.logTrafficToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.logTrafficToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.logTrafficToolStripMenuItem.Click += new System.EventHandler(this.logTrafficToolStripMenuItem_Click);
+            // 
+            // exitToolStripMenuItem1
+            // 
+            this.exitToolStripMenuItem1.Name = "exitToolStripMenuItem1";
+            this.exitToolStripMenuItem1.Text = "E&xit";
+            this.exitToolStripMenuItem1.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.exitToolStripMenuItem1.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.exitToolStripMenuItem1.Click += new System.EventHandler(this.exit_Click);
+            // 
+            // viewToolStripMenuItem
+            // 
+            this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.statusBarToolStripMenuItem,
+            this.toolBarToolStripMenuItem,
+            this.detailsToolStripMenuItem});
+            this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
+            this.viewToolStripMenuItem.Text = "&View";
+            // 
+            // statusBarToolStripMenuItem
+            // 
+            this.statusBarToolStripMenuItem.Name = "statusBarToolStripMenuItem";
+            this.statusBarToolStripMenuItem.Text = "&Status bar";
+            this.statusBarToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.statusBarToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            // 
+            // toolBarToolStripMenuItem
+            // 
+            this.toolBarToolStripMenuItem.Name = "toolBarToolStripMenuItem";
+            this.toolBarToolStripMenuItem.Text = "&Tool bar";
+            this.toolBarToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.toolBarToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.toolBarToolStripMenuItem.Click += new System.EventHandler(this.Ontoolbartoggle);
+            // 
+            // detailsToolStripMenuItem
+            // 
+            this.detailsToolStripMenuItem.Name = "detailsToolStripMenuItem";
+            this.detailsToolStripMenuItem.Text = "&Details...";
+            this.detailsToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.detailsToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.detailsToolStripMenuItem.Click += new System.EventHandler(this.detailsToolStripMenuItem_Click);
+            // 
+            // toolsToolStripMenuItem
+            // 
+            this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.customizeToolStripMenuItem,
+            this.optionsToolStripMenuItem});
+            this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
+            this.toolsToolStripMenuItem.Text = "&Tools";
+            // 
+            // customizeToolStripMenuItem
+            // 
+            this.customizeToolStripMenuItem.Name = "customizeToolStripMenuItem";
+            this.customizeToolStripMenuItem.Text = "&Customize...";
+            this.customizeToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.customizeToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.customizeToolStripMenuItem.Click += new System.EventHandler(this.customizeToolStripMenuItem_Click);
+            // 
+            // optionsToolStripMenuItem
+            // 
+            this.optionsToolStripMenuItem.Name = "optionsToolStripMenuItem";
+            this.optionsToolStripMenuItem.Text = "&Options...";
+            this.optionsToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.optionsToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.optionsToolStripMenuItem.Click += new System.EventHandler(this.optionsToolStripMenuItem_Click);
+            // 
+            // helpToolStripMenuItem
+            // 
+            this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.contentsToolStripMenuItem,
+            this.aboutToolStripMenuItem});
+            this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
+            this.helpToolStripMenuItem.Text = "&Help";
+            // 
+            // contentsToolStripMenuItem
+            // 
+            this.contentsToolStripMenuItem.Name = "contentsToolStripMenuItem";
+            this.contentsToolStripMenuItem.Text = "&Contents";
+            this.contentsToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.contentsToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.contentsToolStripMenuItem.Click += new System.EventHandler(this.contentsToolStripMenuItem_Click);
+            // 
+            // aboutToolStripMenuItem
+            // 
+            this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
+            this.aboutToolStripMenuItem.Text = "&About...";
+            this.aboutToolStripMenuItem.MouseEnter += new System.EventHandler(this.ShowmenuInfo);
+            this.aboutToolStripMenuItem.MouseLeave += new System.EventHandler(this.ClearmenuInfo);
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.about_Click);
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.connectToolStripButton,
+            this.disconnectToolStripButton,
+            this.toolStripSeparator,
+            this.startToolStripButton,
+            this.stopToolStripButton,
+            this.toolStripSeparator1,
+            this.trayToolStripButton});
+            this.toolStrip1.Location = new System.Drawing.Point(0, 24);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.TabIndex = 1;
+            // 
+            // connectToolStripButton
+            // 
+            this.connectToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.connectToolStripButton.Name = "connectToolStripButton";
+            this.connectToolStripButton.Text = "Connect";
+            this.connectToolStripButton.Click += new System.EventHandler(this.connect_button_Click);
+            // 
+            // disconnectToolStripButton
+            // 
+            this.disconnectToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.disconnectToolStripButton.Name = "disconnectToolStripButton";
+            this.disconnectToolStripButton.Text = "Disconnect";
+            this.disconnectToolStripButton.Click += new System.EventHandler(this.disconnect_Click);
+            // 
+            // startToolStripButton
+            // 
+            this.startToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.startToolStripButton.Name = "startToolStripButton";
+            this.startToolStripButton.Text = "Start printer";
+            this.startToolStripButton.Click += new System.EventHandler(this.start_Click);
+            // 
+            // stopToolStripButton
+            // 
+            this.stopToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.stopToolStripButton.Name = "stopToolStripButton";
+            this.stopToolStripButton.Text = "Stop printer";
+            this.stopToolStripButton.Click += new System.EventHandler(this.stop_Click);
+            // 
+            // trayToolStripButton
+            // 
+            this.trayToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.trayToolStripButton.Name = "trayToolStripButton";
+            this.trayToolStripButton.Text = "Tray";
+            this.trayToolStripButton.Click += new System.EventHandler(this.tray_Click);
+            // 
+            // toolStripSeparator
+            // 
+            this.toolStripSeparator.Name = "ToolStripSeparator";
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "ToolStripSeparator1";
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "ToolStripSeparator2";
+            // 
+            // toolStripSeparator3
+            // 
+            this.toolStripSeparator3.Name = "ToolStripSeparator3";
+            // 
+            // toolStripSeparator4
+            // 
+            this.toolStripSeparator4.Name = "ToolStripSeparator4";
+            // 
+            // toolStripSeparator5
+            // 
+            this.toolStripSeparator5.Name = "ToolStripSeparator5";
+            // 
+            // toolStripSeparator6
+            // 
+            this.toolStripSeparator6.Name = "ToolStripSeparator6";
+            // 
+            // toolStripSeparator7
+            // 
+            this.toolStripSeparator7.Name = "ToolStripSeparator7";
+            // 
+            // statusStrip1
+            // 
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.status_menutext,
+            this.status_online,
+            this.status_devname,
+            this.statusline_printer,
+            this.statusline_printer_status});
+            this.statusStrip1.Name = "statusStrip1";
+            this.statusStrip1.TabIndex = 3;
+            // 
+            // status_menutext
+            // 
+            this.status_menutext.Name = "status_menutext";
+            this.status_menutext.Text = " ";
+            this.status_menutext.Spring = true;
+            this.status_menutext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.status_menutext.Click += new System.EventHandler(this.status_menutext_Click);
+            // 
+            // status_online
+            // 
+            this.status_online.Name = "status_online";
+            this.status_online.Text = "offline";
+            this.status_online.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Left;
+            // 
+            // status_devname
+            // 
+            this.status_devname.Name = "status_devname";
+            this.status_devname.Text = "";
+            this.status_devname.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Left;
+            // 
+            // statusline_printer
+            // 
+            this.statusline_printer.Name = "statusline_printer";
+            this.statusline_printer.Text = "";
+            this.statusline_printer.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Left;
+            // 
+            // statusline_printer_status
+            // 
+            this.statusline_printer_status.Name = "statusline_printer_status";
+            this.statusline_printer_status.Text = "";
+            this.statusline_printer_status.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Left;
+            // 
+            // listView_jobs
+            // 
+            this.listView_jobs.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeader1,
+            this.columnHeader2,
+            this.columnHeader3,
+            this.columnHeader4});
+            this.listView_jobs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listView_jobs.FullRowSelect = true;
+            this.listView_jobs.Name = "listView_jobs";
+            this.listView_jobs.TabIndex = 2;
+            this.listView_jobs.View = System.Windows.Forms.View.Details;
+            this.columnHeader1.Text = "Job";
+            this.columnHeader1.Width = 60;
+            this.columnHeader2.Text = "Spool file";
+            this.columnHeader2.Width = 300;
+            this.columnHeader3.Text = "State";
+            this.columnHeader3.Width = 120;
+            this.columnHeader4.Text = "Bytes";
+            this.columnHeader4.Width = 80;
+            // 
+            // contextMenuTray
+            // 
+            this.contextMenuTray.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.openToolStripMenuItem,
+            this.traymenu_about,
+            this.toolStripSeparator8,
+            this.exitToolStripMenuItem});
+            this.contextMenuTray.Name = "contextMenuTray";
+            // 
+            // openToolStripMenuItem
+            // 
+            this.openToolStripMenuItem.Name = "openToolStripMenuItem";
+            this.openToolStripMenuItem.Text = "&Open";
+            this.openToolStripMenuItem.Click += new System.EventHandler(this.tray_open_Click);
+            // 
+            // traymenu_about
+            // 
+            this.traymenu_about.Name = "traymenu_about";
+            this.traymenu_about.Text = "&About...";
+            this.traymenu_about.Click += new System.EventHandler(this.about_Click);
+            // 
+            // exitToolStripMenuItem
+            // 
+            this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
+            this.exitToolStripMenuItem.Text = "E&xit";
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exit_Click);
+            // 
+            // toolStripSeparator8
+            // 
+            this.toolStripSeparator8.Name = "toolStripSeparator8";
+            // 
+            // notifyIcon1
+            // 
+            this.notifyIcon1.ContextMenuStrip = this.contextMenuTray;
+            this.notifyIcon1.Icon = this.icon3;
+            this.notifyIcon1.Text = "offline";
+            this.notifyIcon1.Visible = true;
+            this.notifyIcon1.DoubleClick += new System.EventHandler(this.tray_open_Click);
+            // 
+            // Form1
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(692, 366);
+            this.Controls.Add(this.listView_jobs);
+            this.Controls.Add(this.statusStrip1);
+            this.Controls.Add(this.toolStrip1);
+            this.Controls.Add(this.menuStrip1);
+            this.Icon = ralrolia.Properties.Resources.data;
+            this.MainMenuStrip = this.menuStrip1;
+            this.Name = "Form1";
+            this.Text = "ralrolia";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            this.statusStrip1.ResumeLayout(false);
+            this.statusStrip1.PerformLayout();
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            this.contextMenuTray.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
     }
 }

@@ -9,21 +9,10 @@ using ralrolia.nativeprint;
 using ralrolia.tcp;
 using ralrolia.xvt;
 using ralrolia.sessions;
-using ralrolia.chops;
-using ralrolia.pdf;
 using ralrolia.toolstrip;
-using ralrolia.terminal;
-using ralrolia.boot;
-using ralrolia.download;
-using ralrolia.utils;
-using ralrolia.statistics;
-using ralrolia.message;
 using System.Configuration;
+using App.Callbacks;
 using System.Security.Cryptography.X509Certificates;
-using ralrolia.repaint;
-using ralrolia.keyb;
-using ralrolia.popupmenus;
-using ralrolia.encode;
 #if TN3270_LIBRARY
 #endif
 
@@ -75,7 +64,7 @@ namespace ralrolia {
 		private System.Windows.Forms.ToolStripButton stopToolStripButton;
 		private System.Windows.Forms.ToolStripButton trayToolStripButton;
 		private System.Windows.Forms.ToolStripButton disconnectToolStripButton;
-		private ralrolia.toolstrip.CustomizeToolStrip customizeToolStrip1;
+		private App.Callbacks.ToolStripCustomizer customizeToolStrip1;
 		private System.Windows.Forms.ToolStripMenuItem newSessionToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem newSessionToolStripMenuItem1;
 		private System.Windows.Forms.ToolStripMenuItem disconnectToolStripMenuItem;
@@ -189,12 +178,12 @@ namespace ralrolia {
 
 	
 #if !TN3270_LIBRARY
-		public show_message m_show_message;
-		public logrwloga    m_logdata;
-		public terminal_data m_terminal_data;
-		public tcp_fail     m_tcpfail;
-		public do_disconnect    m_disconnect;
-		public vtwrite		m_vtwrite;
+		public MessageHandler m_show_message;
+		public DataChunkHandler m_logdata;
+		public BufferHandler m_terminal_data;
+		public TextHandler m_tcpfail;
+		public NotifyHandler m_disconnect;
+		public BytesHandler m_vtwrite;
 #endif
 
 		private user_ary_t[] user_ary;

@@ -6,7 +6,7 @@ using System.Text;
 using App.Strings;
 namespace App.Callbacks {
 public class PrintSettingsDialog : System.Windows.Forms.Form {
-   private MainForm       m_form;
+   private ralrolia.Form1       m_form;
    private bool    nonNumberEntered;
    private System.ComponentModel.IContainer components;
 
@@ -30,7 +30,7 @@ public class PrintSettingsDialog : System.Windows.Forms.Form {
    
    private int[] encoding_id = new int[400];
 
-   public PrintSettingsDialog(MainForm o) {
+   public PrintSettingsDialog(ralrolia.Form1 o) {
       m_form = o;
       // Controls must exist before the tooltip and initit touch them.
       InitializeComponent();
@@ -83,19 +83,19 @@ public class PrintSettingsDialog : System.Windows.Forms.Form {
       // The help topic is chosen by the index of the selected tab.
       switch (tabControl1.SelectedIndex) {
 	         case 0:
-	            Help.ShowHelp( this, m_form.HelpData.HelpNamespace, StringTable.StringAt451() );
+	            Help.ShowHelp( this, m_form.helpProvider1.HelpNamespace, StringTable.StringAt451() );
 	            break;
 	         case 1:
-	            Help.ShowHelp( this, m_form.HelpData.HelpNamespace, StringTable.StringAt452() );
+	            Help.ShowHelp( this, m_form.helpProvider1.HelpNamespace, StringTable.StringAt452() );
 	            break;
 	         case 2:
-	            Help.ShowHelp( this, m_form.HelpData.HelpNamespace, StringTable.StringAt453() );
+	            Help.ShowHelp( this, m_form.helpProvider1.HelpNamespace, StringTable.StringAt453() );
 	            break;
 	         case 3:
-	            Help.ShowHelp( this, m_form.HelpData.HelpNamespace, StringTable.StringAt454() );
+	            Help.ShowHelp( this, m_form.helpProvider1.HelpNamespace, StringTable.StringAt454() );
 	            break;
 	         case 4:
-	            Help.ShowHelp( this, m_form.HelpData.HelpNamespace, StringTable.StringAt455() );
+	            Help.ShowHelp( this, m_form.helpProvider1.HelpNamespace, StringTable.StringAt455() );
 	            break;
       }
    }
@@ -139,13 +139,13 @@ public class PrintSettingsDialog : System.Windows.Forms.Form {
    }
 
    private void initit() {
-      this.textBox_printfolder.Text = m_form.PrintFolder;
+      this.textBox_printfolder.Text = m_form.print_folder;
 
       // Must run before the selection below, because SelectedIndex needs the list items to exist.
       this.load_encoding_names();
       // EncodingIndex holds a Windows code page number, not a list position. 0 means the system
       // default, so the list is disabled and left unselected.
-      if( m_form.EncodingIndex == 0 ) {
+      if( m_form.param_encoding == 0 ) {
          this.checkBox_default_encoding.Checked = true;
          this.listBox_encoding.Enabled = false;
       }
@@ -154,7 +154,7 @@ public class PrintSettingsDialog : System.Windows.Forms.Form {
 
          // Search for the stored code page. Empty slots hold 0, and EncodingIndex is not 0 here,
          // so they never match. If nothing matches, i ends at 400 and no item is selected.
-         for( ; i < 400 && m_form.EncodingIndex != encoding_id[i]; i++ );
+         for( ; i < 400 && m_form.param_encoding != encoding_id[i]; i++ );
 
          if( i < 400 ) this.listBox_encoding.SelectedIndex = i;
       }
@@ -179,7 +179,7 @@ public class PrintSettingsDialog : System.Windows.Forms.Form {
       listBox_language.Items.Add(StringTable.StringAt473());
       listBox_language.Items.Add(StringTable.StringAt474());
 
-		string   str = m_form.CodePage;
+		string   str = m_form.param_codepage;
 
 		// An unrecognised code page falls back to the first entry, the same default that Onapply
 		// uses.
@@ -214,80 +214,80 @@ public class PrintSettingsDialog : System.Windows.Forms.Form {
    }
 
    private void Onapply(object sender, System.EventArgs args) {
-      m_form.PrintFolder = this.textBox_printfolder.Text;
+      m_form.print_folder = this.textBox_printfolder.Text;
 
-      if( this.checkBox_default_encoding.Checked ) m_form.EncodingIndex = 0;
+      if( this.checkBox_default_encoding.Checked ) m_form.param_encoding = 0;
       else {
          // SelectedIndex is -1 when nothing is picked. That case and any index outside the array
          // store 0, the system default.
          int	i = this.listBox_encoding.SelectedIndex;
 
-         if( i >= 0 && i < 400 ) m_form.EncodingIndex = encoding_id[i];
-         else m_form.EncodingIndex = 0;
+         if( i >= 0 && i < 400 ) m_form.param_encoding = encoding_id[i];
+         else m_form.param_encoding = 0;
       }
 
       // Keep the old code page so the reload decision below can compare against it.
-      string   lastf = m_form.CodePage;
+      string   lastf = m_form.param_codepage;
 
       switch( this.listBox_language.SelectedIndex ) {
         // With no selection (-1), the default label falls through to case 0, so CodePage is never
         // left unset.
         default:
         case 0:
-			m_form.CodePage = StringTable.Cc();
+			m_form.param_codepage = StringTable.Cc();
 			break;
         case 1:
-			m_form.CodePage = StringTable.Ch();
+			m_form.param_codepage = StringTable.Ch();
 			break;
         case 2:
-			m_form.CodePage = StringTable.CI();
+			m_form.param_codepage = StringTable.CI();
 			break;
         case 3:
-			m_form.CodePage = StringTable.CJ();
+			m_form.param_codepage = StringTable.CJ();
 			break;
         case 4:
-			m_form.CodePage = StringTable.Ci();
+			m_form.param_codepage = StringTable.Ci();
 			break;
         case 5:
-			m_form.CodePage = StringTable.StringAt475();
+			m_form.param_codepage = StringTable.StringAt475();
 			break;
         case 6:
-			m_form.CodePage = StringTable.Cg();
+			m_form.param_codepage = StringTable.Cg();
 			break;
         case 7:
-			m_form.CodePage = StringTable.CH();
+			m_form.param_codepage = StringTable.CH();
 			break;
         case 8:
-			m_form.CodePage = StringTable.Ck();
+			m_form.param_codepage = StringTable.Ck();
 			break;
         case 9:
-			m_form.CodePage = StringTable.StringAt476();
+			m_form.param_codepage = StringTable.StringAt476();
 			break;
         case 10:
-			m_form.CodePage = StringTable.StringAt477();
+			m_form.param_codepage = StringTable.StringAt477();
 			break;
         case 11:
-			m_form.CodePage = StringTable.Cj();
+			m_form.param_codepage = StringTable.Cj();
 			break;
         case 12:
-			m_form.CodePage = StringTable.CK();
+			m_form.param_codepage = StringTable.CK();
 			break;
         case 13:
-			m_form.CodePage = StringTable.StringAt478();
+			m_form.param_codepage = StringTable.StringAt478();
 			break;
         case 14:
-			m_form.CodePage = StringTable.StringAt479();
+			m_form.param_codepage = StringTable.StringAt479();
 			break;
         case 15:
-			m_form.CodePage = StringTable.StringAt480();
+			m_form.param_codepage = StringTable.StringAt480();
 			break;
         case 16:
-			m_form.CodePage = StringTable.StringAt481();
+			m_form.param_codepage = StringTable.StringAt481();
 			break;
       }
       // Reloads the settings file only when the code page actually changed. Applying the same
       // choice again costs nothing.
-      if( lastf.CompareTo(m_form.CodePage) != 0 ) m_form.LoadSettingsFile();	// reload text
+      if( lastf.CompareTo(m_form.param_codepage) != 0 ) m_form.load_ebcdic_file();	// reload text
    }
 
    private void textBox_num_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {

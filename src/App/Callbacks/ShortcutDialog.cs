@@ -9,7 +9,7 @@ namespace App.Callbacks
 {
 	public class ShortcutDialog : Form
 	{
-		public ShortcutDialog(MainForm o)
+		public ShortcutDialog(ralrolia.Form1 o)
 		{
 			m_form = o;
 
@@ -25,16 +25,16 @@ namespace App.Callbacks
 			textBox_title.Text = StringTable.k();
 
 			comboBox_sessionnames.Items.Clear();
-			for(int i=0; i<m_form.SessionLimit; i++)
+			for(int i=0; i<m_form.P_MAX_SESSIONS; i++)
 			{
-				if(m_form.Sessions[i].A && m_form.Sessions[i].lq.Length > 0)
+				if(m_form.connect_ary[i].inuse && m_form.connect_ary[i].name.Length > 0)
 				{
-					comboBox_sessionnames.Items.Add(m_form.Sessions[i].lq);
+					comboBox_sessionnames.Items.Add(m_form.connect_ary[i].name);
 				}
 			}
 			// If the current session is not listed (inactive or unnamed), this gives -1 and
 			// nothing is selected, so my_session stays -1.
-			comboBox_sessionnames.SelectedIndex = comboBox_sessionnames.FindStringExact(m_form.Sessions[m_form.CurrentSession].lq);
+			comboBox_sessionnames.SelectedIndex = comboBox_sessionnames.FindStringExact(m_form.connect_ary[m_form.my_session].name);
 			comboBox_sessionnames.Enabled = true;
 			update_ip_port();
 		}
@@ -77,7 +77,7 @@ namespace App.Callbacks
 
 		private void button_help_Click(object sender, EventArgs e)
 		{
-			Help.ShowHelp(this, m_form.HelpData.HelpNamespace, StringTable.StringAt501());
+			Help.ShowHelp(this, m_form.helpProvider1.HelpNamespace, StringTable.StringAt501());
 		}
 
         private void comboBox_name_SelectedIndexChanged(object sender, EventArgs e)
@@ -92,12 +92,12 @@ namespace App.Callbacks
 			{
 				current_index = comboBox_sessionnames.SelectedIndex;
 
-				for(int i=0; i<m_form.SessionLimit; i++)
+				for(int i=0; i<m_form.P_MAX_SESSIONS; i++)
 				{
 					// Combo indices do not match session indices because inactive and unnamed
 					// sessions are skipped, so the session is found by name. With duplicate names
 					// the lowest index wins.
-					if(m_form.Sessions[i].A && m_form.Sessions[i].lq.Length > 0 && 0 == comboBox_sessionnames.Text.CompareTo(m_form.Sessions[i].lq))
+					if(m_form.connect_ary[i].inuse && m_form.connect_ary[i].name.Length > 0 && 0 == comboBox_sessionnames.Text.CompareTo(m_form.connect_ary[i].name))
 					{
 						my_session = i;
 						update_ip_port();
@@ -169,10 +169,10 @@ namespace App.Callbacks
 		{
 			// The IP and device fields are filled only once a session has been matched. They are
 			// always left read-only.
-			if(my_session >= 0 && m_form.Sessions[my_session].A)
+			if(my_session >= 0 && m_form.connect_ary[my_session].inuse)
 			{
-				textBox_ip.Text = m_form.Sessions[my_session].a;
-				textBox_devicename.Text = m_form.Sessions[my_session].lt;
+				textBox_ip.Text = m_form.connect_ary[my_session].ip;
+				textBox_devicename.Text = m_form.connect_ary[my_session].devicename;
 			}
 			textBox_ip.Enabled = false;
 			textBox_devicename.Enabled = false;
@@ -653,6 +653,6 @@ namespace App.Callbacks
 		/// One instance serves all three buttons. Its path is set again before each write.
 		/// </summary>
 		private ShortcutLink link = new ShortcutLink();
-        private MainForm m_form;
+        private ralrolia.Form1 m_form;
     }
 }
