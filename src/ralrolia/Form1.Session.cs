@@ -98,10 +98,6 @@ namespace ralrolia {
         }
 
         private void Onshowmessage(string message) {
-            if (mytcp.has_connection()) {
-                connect_time_counter = 0;
-                connect_start_tick = DateTime.Now.Ticks;
-            }
             status_menutext.Text = message;
         }
 
@@ -133,6 +129,9 @@ namespace ralrolia {
             if (device_name.Length > 0 && status_online.Text != "online" && mytcp.has_connection()) {
                 status_online.Text = "online";
                 status_devname.Text = device_name.Trim();
+                status_menutext.Text = "Connected to " + connect_ary[my_session].ip + ":" + connect_ary[my_session].port;
+                connect_time_counter = 0;
+                connect_start_tick = DateTime.Now.Ticks;
                 update_toolbar_status();
             }
         }

@@ -40,7 +40,7 @@ namespace ralrolia.tcp
 
 		/// <summary>
 		/// Starts connecting in the background; the result comes back through m_show_message
-		/// (connected) or m_tcpfail (failed).
+		/// (connected, the session starts) or m_tcpfail (failed).
 		/// </summary>
 		public void connect(string host, int port, bool ssl, string device)
 		{
@@ -99,7 +99,7 @@ namespace ralrolia.tcp
 				}
 				return;
 			}
-			post(m_form.m_show_message, "Connected to " + host + ":" + port);
+			post(m_form.m_show_message, "Connecting to " + host + ":" + port + ": starting the printer session ...");
 			try
 			{
 				read_loop();
