@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ralrolia;
+
+static class Repo
+{
+	public static string Root
+	{
+		get
+		{
+			string d = AppDomain.CurrentDomain.BaseDirectory;
+			while (!Directory.Exists(Path.Combine(d, "stubs")))
+				d = Path.GetDirectoryName(d.TrimEnd('/'));
+			return d;
+		}
+	}
+
+	public static int FreePort()
+	{
+		var l = new TcpListener(IPAddress.Loopback, 0);
+		l.Start();
+		int port = ((IPEndPoint)l.LocalEndpoint).Port;
+		l.Stop();
+		return port;
+	}
+
+	public static string TempFile(string text)
+	{
+		string f = Path.GetTempFileName();
+		File.WriteAllText(f, text);
+		return f;
+	}
+}
+
+/// <summary>The AS/400 host stand-in as a process; its output lines are kept.</summary>
+sealed class Host : IDisposable
+{
+	public readonly int Port = Repo.FreePort();
+	readonly Process process;
+	public readonly List<string> Lines = new List<string>();
+
+	public Host(params string[] args)
+	{
+		var psi = new ProcessStartInfo("dotnet", Path.Combine(Repo.Root, "stubs/as400host/bin/as400host.dll") + " --port " + Port + " " + string.Join(" ", args))
+		{
+			UseShellExecute = false,
+			RedirectStandardOutput = true,
+		};
+		process = Process.Start(psi);
+		process.OutputDataReceived += (s, e) => { if (e.Data != null) lock (Lines) Lines.Add(e.Data); };
+		process.BeginOutputReadLine();
+		App.Wait(() => Said("listening"), 20000);
+	}
+
+	public bool Said(string text)
+	{
+		lock (Lines) return Lines.Any(l => l.Contains(text));
+	}
+
+	public void Dispose()
+	{
+		if (!process.HasExited)
+			process.Kill();
+		process.WaitForExit();
+	}
+}
+
+/// <summary>Form1 in this process, started on clean settings and an empty spool folder.</summary>
+static class App
+{
+	public static readonly string SettingsPath = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
+	public static readonly string SpoolDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "ralrolia", "spool");
+
+	public static ApplicationSettingsBase Settings
+	{
+		get { return (ApplicationSettingsBase)typeof(Form1).Assembly.GetType("ralrolia.Properties.Settings").GetProperty("Default").GetValue(null); }
+	}
+
+	public static void Clean()
+	{
+		if (File.Exists(SettingsPath))
+			File.Delete(SettingsPath);
+		Settings.Reload();
+		if (Directory.Exists(SpoolDir))
+			Directory.Delete(SpoolDir, true);
+	}
+
+	public static Form1 Start(bool clean = true)
+	{
+		if (clean)
+			Clean();
+		Form1 form = new Form1();
+		form.Show();
+		Application.DoEvents();
+		return form;
+	}
+
+	public static void Close(Form1 form)
+	{
+		form.mytcp.abort();
+		form.force_close_flag = true;
+		Set(form, "force_close_exit", true);
+		form.Close();
+		form.Dispose();
+		Application.DoEvents();
+	}
+
+	/// <summary>Pumps the window's messages until the condition holds.</summary>
+	public static void Wait(Func<bool> condition, int ms = 15000)
+	{
+		var sw = Stopwatch.StartNew();
+		while (!condition())
+		{
+			if (sw.ElapsedMilliseconds > ms)
+				throw new TimeoutException("condition not met in " + ms + " ms");
+			Application.DoEvents();
+			Thread.Sleep(20);
+		}
+	}
+
+	public static T Get<T>(object o, string name)
+	{
+		return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+	}
+
+	public static void Set(object o, string name, object value)
+	{
+		o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(o, value);
+	}
+
+	public static object Call(object o, string name, params object[] args)
+	{
+		return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+	}
+
+	public static void Click(object o, string item)
+	{
+		Get<ToolStripItem>(o, item).PerformClick();
+	}
+
+	public static Control Find(Form form, string name)
+	{
+		return form.Controls.Find(name, true)[0];
+	}
+}
+
+/// <summary>
+/// Answers the modal boxes and dialogs that come up while an action runs: each new form is
+/// handed to the answer, and message boxes are closed with their text kept.
+/// </summary>
+static class Dialogs
+{
+	public static List<string> Run(Action action, Action<Form> answer = null)
+	{
+		var texts = new List<string>();
+		var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+		var timer = new System.Windows.Forms.Timer { Interval = 100 };
+		timer.Tick += (s, e) =>
+		{
+			foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+			{
+				if (seen.Contains(f) || !f.Visible)
+					continue;
+				seen.Add(f);
+				if (f.GetType().Name == "MessageBoxForm")
+				{
+					texts.Add(f.Text + ": " + string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
+					f.Close();
+				}
+				else if (answer != null)
+				{
+					answer(f);
+				}
+			}
+		};
+		timer.Start();
+		try
+		{
+			action();
+			App.Wait(() => true);
+		}
+		finally
+		{
+			timer.Stop();
+		}
+		return texts;
+	}
+}
