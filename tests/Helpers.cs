@@ -42,7 +42,7 @@ static class Repo
 }
 
 /// <summary>The AS/400 host stand-in as a process; its output lines are kept.</summary>
-sealed class Host : IDisposable
+public sealed class Host : IDisposable
 {
 	public readonly int Port = Repo.FreePort();
 	readonly Process process;
@@ -155,16 +155,19 @@ static class App
 
 /// <summary>
 /// Answers the modal boxes and dialogs that come up while an action runs: each new form is
-/// handed to the answer, and message boxes are closed with their text kept.
+/// handed to the answer, and message boxes are closed with their text kept. The scan is posted
+/// from another thread, so it also runs inside modal loops.
 /// </summary>
 static class Dialogs
 {
-	public static List<string> Run(Action action, Action<Form> answer = null)
+	public static List<string> Run(Action action, Action<Form> answer = null, int boxes = 0)
 	{
 		var texts = new List<string>();
 		var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-		var timer = new System.Windows.Forms.Timer { Interval = 100 };
-		timer.Tick += (s, e) =>
+		var poster = new Control();
+		poster.CreateControl();
+		IntPtr handle = poster.Handle;
+		MethodInvoker scan = () =>
 		{
 			foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
 			{
@@ -182,15 +185,26 @@ static class Dialogs
 				}
 			}
 		};
-		timer.Start();
+		bool running = true;
+		var thread = new Thread(() =>
+		{
+			while (running)
+			{
+				Thread.Sleep(100);
+				try { poster.BeginInvoke(scan); } catch (InvalidOperationException) { }
+			}
+		});
+		thread.Start();
 		try
 		{
 			action();
-			App.Wait(() => true);
+			App.Wait(() => texts.Count >= boxes);
 		}
 		finally
 		{
-			timer.Stop();
+			running = false;
+			thread.Join();
+			poster.Dispose();
 		}
 		return texts;
 	}

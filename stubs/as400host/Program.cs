@@ -16,7 +16,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 
-const byte IAC = 255, DONT = 254, DO = 253, WONT = 252, WILL = 251, SB = 250, SE = 240, EOR = 239;
+const byte IAC = 255, DO = 253, WILL = 251, SB = 250, SE = 240;
 const byte BINARY = 0, TTYPE = 24, OPT_EOR = 25, NEW_ENVIRON = 39;
 
 int port = 0;
