@@ -209,3 +209,36 @@ static class Dialogs
 		return texts;
 	}
 }
+
+static class Printed
+{
+	public static string Run(string file, string args)
+	{
+		var p = Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true });
+		string text = p.StandardOutput.ReadToEnd();
+		p.WaitForExit();
+		return text;
+	}
+
+	public static readonly string PdfDir = Run("sh", Path.Combine(Repo.Root, "stubs/printers.sh") + " pdfdir").Trim();
+
+	public static int Count()
+	{
+		return Directory.Exists(PdfDir) ? Directory.GetFiles(PdfDir, "*.pdf").Length : 0;
+	}
+
+	/// <summary>The text of the PDFs printed after the first <paramref name="before"/>, oldest first.</summary>
+	public static List<string> Pdfs(int before, int count)
+	{
+		List<string> texts = null;
+		App.Wait(() =>
+		{
+			if (Count() < before + count)
+				return false;
+			var files = Directory.GetFiles(PdfDir, "*.pdf").OrderBy(f => File.GetLastWriteTimeUtc(f)).ThenBy(f => f).Skip(before).ToList();
+			texts = files.Select(f => Run("pdftotext", "-q -layout \"" + f + "\" -")).ToList();
+			return texts.All(t => t.Length > 0);
+		}, 30000);
+		return texts;
+	}
+}

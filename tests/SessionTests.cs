@@ -5,9 +5,9 @@ using Xunit;
 
 public class SessionTests
 {
-	public static Form1 Connect(Host host, bool ssl = false, bool raw = false, string printer = "")
+	public static Form1 Connect(Host host, bool ssl = false, bool raw = false, string printer = "", Form1 form = null)
 	{
-		Form1 form = App.Start();
+		form = form ?? App.Start();
 		form.connect_ary[0] = new connect_t { inuse = true, name = "test", ip = "127.0.0.1", port = host.Port, is_ssl = ssl, devicename = "PRT01",
 			printername = printer, matrix_print = raw, left_margin = 50, top_margin = 50 };
 		App.Call(form, "fileToolStripMenuItem1_Click", null, EventArgs.Empty);
