@@ -94,7 +94,7 @@ namespace ralrolia.sessions {
             m_form.connect_ary[i].ip = textBox_ip.Text.Trim();
             m_form.connect_ary[i].port = m_form.my_convert_string(textBox_port.Text);
             m_form.connect_ary[i].is_ssl = checkBox_ssl.Checked;
-            m_form.connect_ary[i].devicename = textBox_devicename.Text.Trim();
+            m_form.connect_ary[i].devicename = textBox_devicename.Text.Trim().ToUpper();
             m_form.connect_ary[i].confirm_exit = checkBox_confirm_exit.Checked;
             m_form.connect_ary[i].send_keep_alive = checkBox_keep_alive.Checked;
             m_form.connect_ary[i].use_as_default_host = checkBox_default_host.Checked;
