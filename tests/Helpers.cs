@@ -167,8 +167,11 @@ static class Dialogs
 		var poster = new Control();
 		poster.CreateControl();
 		IntPtr handle = poster.Handle;
+		bool running = true;
 		MethodInvoker scan = () =>
 		{
+			if (!running)
+				return;
 			foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
 			{
 				if (seen.Contains(f) || !f.Visible)
@@ -185,7 +188,6 @@ static class Dialogs
 				}
 			}
 		};
-		bool running = true;
 		var thread = new Thread(() =>
 		{
 			while (running)

@@ -36,6 +36,7 @@ public class SessionDialogTests
 			Assert.Equal("10.0.0.1", alpha.ip);
 			Assert.Equal(2323, alpha.port);
 			Assert.Equal("PRT01", alpha.devicename);
+			Assert.Equal(new[] { "Alpha", "Beta" }, form.connect_ary.Where(s => s.inuse).Select(s => s.name));
 			App.Call(form, "fileToolStripMenuItem1_Click", null, EventArgs.Empty);
 			var names = App.Get<ToolStripMenuItem>(form, "connectToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().Select(i => i.Text);
 			Assert.Equal(new[] { "Alpha", "Beta" }, names);

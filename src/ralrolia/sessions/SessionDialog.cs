@@ -25,9 +25,6 @@ namespace ralrolia.sessions {
                 }
             }
             show_session(new connect_t { port = 23, confirm_exit = true, left_margin = 50, top_margin = 50, font_print = new Font("Courier New", 10) });
-            if (comboBox_name.Items.Count > 0) {
-                comboBox_name.SelectedIndex = comboBox_name.FindStringExact(m_form.connect_ary[m_form.my_session].name);
-            }
         }
 
         private int find_session(string name) {
