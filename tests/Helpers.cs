@@ -58,7 +58,7 @@ public sealed class Host : IDisposable
 		process = Process.Start(psi);
 		process.OutputDataReceived += (s, e) => { if (e.Data != null) lock (Lines) Lines.Add(e.Data); };
 		process.BeginOutputReadLine();
-		App.Wait(() => Said("listening"), 20000);
+		Ui.Wait(() => Said("listening"), 20000);
 	}
 
 	public bool Said(string text)
@@ -75,7 +75,7 @@ public sealed class Host : IDisposable
 }
 
 /// <summary>Form1 in this process, started on clean settings and an empty spool folder.</summary>
-static class App
+static class Ui
 {
 	public static readonly string SettingsPath = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
 	public static readonly string SpoolDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "ralrolia", "spool");
@@ -184,7 +184,15 @@ static class Dialogs
 				}
 				else if (answer != null)
 				{
-					answer(f);
+					try
+					{
+						answer(f);
+					}
+					catch (Exception ex)
+					{
+						Console.WriteLine("answer failed: " + ex);
+						f.Close();
+					}
 				}
 			}
 		};
@@ -200,7 +208,7 @@ static class Dialogs
 		try
 		{
 			action();
-			App.Wait(() => texts.Count >= boxes);
+			Ui.Wait(() => texts.Count >= boxes);
 		}
 		finally
 		{
@@ -233,7 +241,7 @@ static class Printed
 	public static List<string> Pdfs(int before, int count)
 	{
 		List<string> texts = null;
-		App.Wait(() =>
+		Ui.Wait(() =>
 		{
 			if (Count() < before + count)
 				return false;

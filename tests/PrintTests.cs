@@ -15,7 +15,7 @@ public class PrintTests
 
 	static ListView Jobs(Form1 form)
 	{
-		return App.Get<ListView>(form, "listView_jobs");
+		return Ui.Get<ListView>(form, "listView_jobs");
 	}
 
 	[Fact]
@@ -28,14 +28,14 @@ public class PrintTests
 			try
 			{
 				var pdfs = Printed.Pdfs(before, 2);
-				App.Wait(() => Jobs(form).Items.Count == 0);
+				Ui.Wait(() => Jobs(form).Items.Count == 0);
 				Assert.Matches(@"^First page one\s*\n\s+second line\s*\n\fFirst page two", pdfs[0]);
 				Assert.Contains("Second page two", pdfs[1].Split('\f')[1]);
-				Assert.Empty(Directory.GetFiles(App.SpoolDir));
+				Assert.Empty(Directory.GetFiles(Ui.SpoolDir));
 			}
 			finally
 			{
-				App.Close(form);
+				Ui.Close(form);
 			}
 		}
 	}
@@ -46,25 +46,25 @@ public class PrintTests
 		int before = Printed.Count();
 		using (var host = new Host("--job", TwoPages("Held")))
 		{
-			Form1 form = App.Start();
-			App.Click(form, "stopToolStripButton");
-			Assert.Equal("stopped", App.Get<ToolStripStatusLabel>(form, "statusline_printer_status").Text);
+			Form1 form = Ui.Start();
+			Ui.Click(form, "stopToolStripButton");
+			Assert.Equal("stopped", Ui.Get<ToolStripStatusLabel>(form, "statusline_printer_status").Text);
 			SessionTests.Connect(host, form: form);
 			try
 			{
 				Assert.False(form.printer_online);
-				App.Wait(() => host.Said("job 1 sent"));
-				App.Wait(() => Jobs(form).Items.Count == 1 && Jobs(form).Items[0].SubItems[2].Text == "done wait");
+				Ui.Wait(() => host.Said("job 1 sent"));
+				Ui.Wait(() => Jobs(form).Items.Count == 1 && Jobs(form).Items[0].SubItems[2].Text == "done wait");
 				System.Threading.Thread.Sleep(1500);
-				App.Wait(() => true);
+				Ui.Wait(() => true);
 				Assert.Equal(before, Printed.Count());
-				App.Click(form, "startToolStripButton");
+				Ui.Click(form, "startToolStripButton");
 				Assert.Contains("Held page two", Printed.Pdfs(before, 1)[0]);
-				App.Wait(() => Jobs(form).Items.Count == 0);
+				Ui.Wait(() => Jobs(form).Items.Count == 0);
 			}
 			finally
 			{
-				App.Close(form);
+				Ui.Close(form);
 			}
 		}
 	}
@@ -73,19 +73,19 @@ public class PrintTests
 	public void Job_left_in_the_spool_folder_prints_at_start()
 	{
 		int before = Printed.Count();
-		App.Clean();
-		Directory.CreateDirectory(App.SpoolDir);
-		File.WriteAllBytes(Path.Combine(App.SpoolDir, "job000007.scs"), new byte[] { 0xD3, 0x85, 0x86, 0xA3, 0x15 });
-		Form1 form = App.Start(clean: false);
+		Ui.Clean();
+		Directory.CreateDirectory(Ui.SpoolDir);
+		File.WriteAllBytes(Path.Combine(Ui.SpoolDir, "job000007.scs"), new byte[] { 0xD3, 0x85, 0x86, 0xA3, 0x15 });
+		Form1 form = Ui.Start(clean: false);
 		try
 		{
 			Assert.Equal(1, Jobs(form).Items.Count);
 			Assert.Contains("Left", Printed.Pdfs(before, 1)[0]);
-			App.Wait(() => Jobs(form).Items.Count == 0);
+			Ui.Wait(() => Jobs(form).Items.Count == 0);
 		}
 		finally
 		{
-			App.Close(form);
+			Ui.Close(form);
 		}
 	}
 
@@ -99,13 +99,13 @@ public class PrintTests
 			Form1 form = SessionTests.Connect(host, raw: true, printer: "raw");
 			try
 			{
-				App.Wait(() => File.Exists(output) && new FileInfo(output).Length > 0 || App.Get<ToolStripStatusLabel>(form, "statusline_printer_status").Text.StartsWith("error"), 30000);
-				Assert.Equal("printed", App.Get<ToolStripStatusLabel>(form, "statusline_printer_status").Text);
+				Ui.Wait(() => File.Exists(output) && new FileInfo(output).Length > 0 || Ui.Get<ToolStripStatusLabel>(form, "statusline_printer_status").Text.StartsWith("error"), 30000);
+				Assert.Equal("printed", Ui.Get<ToolStripStatusLabel>(form, "statusline_printer_status").Text);
 				Assert.Equal("Raw page one\r\n        second line\r\n\fRaw page two\r\n", File.ReadAllText(output));
 			}
 			finally
 			{
-				App.Close(form);
+				Ui.Close(form);
 			}
 		}
 	}
@@ -114,17 +114,17 @@ public class PrintTests
 	static List<string[]> Pages(Form1 form, params byte[] scs)
 	{
 		var pages = new List<string[]>();
-		App.Set(form, "streamToPrint", new BinaryReader(new MemoryStream(scs)));
-		App.Call(form, "scs_reset");
-		while ((bool)App.Call(form, "scs_page"))
-			pages.Add(((List<string>)App.Call(form, "page_lines")).ToArray());
+		Ui.Set(form, "streamToPrint", new BinaryReader(new MemoryStream(scs)));
+		Ui.Call(form, "scs_reset");
+		while ((bool)Ui.Call(form, "scs_page"))
+			pages.Add(((List<string>)Ui.Call(form, "page_lines")).ToArray());
 		return pages;
 	}
 
 	[Fact]
 	public void Scs_controls_build_the_pages()
 	{
-		Form1 form = App.Start();
+		Form1 form = Ui.Start();
 		try
 		{
 			// NL and FF; EBCDIC translation
@@ -145,7 +145,7 @@ public class PrintTests
 			p = Pages(form, 0x2B, 0xC2, 0x02, 0x02, 0xC1, 0x15, 0xC2, 0x15, 0xC3);
 			Assert.Equal(new[] { new[] { "A", "B" }, new[] { "C" } }, p);
 			Pages(form, 0x2B, 0xC6, 0x02, 0x08, 0xC1);
-			Assert.Equal(8, App.Get<int>(form, "scs_sld"));
+			Assert.Equal(8, Ui.Get<int>(form, "scs_sld"));
 			// other 0x2B controls are skipped by their length; transparent data is not translated
 			Assert.Equal(new[] { "A" }, Pages(form, 0x2B, 0xD2, 0x04, 0xC1, 0xC2, 0xC3, 0xC1)[0]);
 			Assert.Equal(new[] { "xyA" }, Pages(form, 0x35, 0x02, (byte)'x', (byte)'y', 0xC1)[0]);
@@ -154,7 +154,7 @@ public class PrintTests
 		}
 		finally
 		{
-			App.Close(form);
+			Ui.Close(form);
 		}
 	}
 }

@@ -13,53 +13,53 @@ public class SessionDialogTests
 		{
 			if (!(f is SessionDialog))
 				return;
-			App.Find(f, "comboBox_name").Text = name;
-			App.Find(f, "textBox_ip").Text = host;
-			App.Find(f, "textBox_port").Text = "2323";
-			App.Find(f, "textBox_devicename").Text = "prt01";
-			((Button)App.Find(f, "button_save")).PerformClick();
+			Ui.Find(f, "comboBox_name").Text = name;
+			Ui.Find(f, "textBox_ip").Text = host;
+			Ui.Find(f, "textBox_port").Text = "2323";
+			Ui.Find(f, "textBox_devicename").Text = "prt01";
+			((Button)Ui.Find(f, "button_save")).PerformClick();
 			if (f.Visible)
-				((Button)App.Find(f, "button_cancel")).PerformClick();
+				((Button)Ui.Find(f, "button_cancel")).PerformClick();
 		};
 	}
 
 	[Fact]
 	public void Added_sessions_are_listed_under_connect()
 	{
-		Form1 form = App.Start();
+		Form1 form = Ui.Start();
 		try
 		{
-			App.Call(form, "fileToolStripMenuItem1_Click", null, EventArgs.Empty);
-			Dialogs.Run(() => App.Click(form, "connectToolStripMenuItem"), Enter("Alpha", "10.0.0.1"));
-			Dialogs.Run(() => App.Click(form, "newSessionToolStripMenuItem"), Enter("Beta", "10.0.0.2"));
+			Ui.Call(form, "fileToolStripMenuItem1_Click", null, EventArgs.Empty);
+			Dialogs.Run(() => Ui.Click(form, "connectToolStripMenuItem"), Enter("Alpha", "10.0.0.1"));
+			Dialogs.Run(() => Ui.Click(form, "newSessionToolStripMenuItem"), Enter("Beta", "10.0.0.2"));
 			connect_t alpha = form.connect_ary.First(s => s.inuse && s.name == "Alpha");
 			Assert.Equal("10.0.0.1", alpha.ip);
 			Assert.Equal(2323, alpha.port);
 			Assert.Equal("PRT01", alpha.devicename);
 			Assert.Equal(new[] { "Alpha", "Beta" }, form.connect_ary.Where(s => s.inuse).Select(s => s.name));
-			App.Call(form, "fileToolStripMenuItem1_Click", null, EventArgs.Empty);
-			var names = App.Get<ToolStripMenuItem>(form, "connectToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().Select(i => i.Text);
+			Ui.Call(form, "fileToolStripMenuItem1_Click", null, EventArgs.Empty);
+			var names = Ui.Get<ToolStripMenuItem>(form, "connectToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().Select(i => i.Text);
 			Assert.Equal(new[] { "Alpha", "Beta" }, names);
 		}
 		finally
 		{
-			App.Close(form);
+			Ui.Close(form);
 		}
 	}
 
 	[Fact]
 	public void Session_without_a_name_is_not_saved()
 	{
-		Form1 form = App.Start();
+		Form1 form = Ui.Start();
 		try
 		{
-			var boxes = Dialogs.Run(() => App.Click(form, "newSessionToolStripMenuItem"), Enter("", "10.0.0.1"));
+			var boxes = Dialogs.Run(() => Ui.Click(form, "newSessionToolStripMenuItem"), Enter("", "10.0.0.1"));
 			Assert.Contains(boxes, b => b.Contains("A session needs a name"));
 			Assert.Equal(0, form.config_sessions());
 		}
 		finally
 		{
-			App.Close(form);
+			Ui.Close(form);
 		}
 	}
 }

@@ -7,17 +7,17 @@ public class SessionTests
 {
 	public static Form1 Connect(Host host, bool ssl = false, bool raw = false, string printer = "", Form1 form = null)
 	{
-		form = form ?? App.Start();
+		form = form ?? Ui.Start();
 		form.connect_ary[0] = new connect_t { inuse = true, name = "test", ip = "127.0.0.1", port = host.Port, is_ssl = ssl, devicename = "PRT01",
 			printername = printer, matrix_print = raw, left_margin = 50, top_margin = 50 };
-		App.Call(form, "fileToolStripMenuItem1_Click", null, EventArgs.Empty);
-		App.Click(form, "connectToolStripMenuItem");
+		Ui.Call(form, "fileToolStripMenuItem1_Click", null, EventArgs.Empty);
+		Ui.Click(form, "connectToolStripMenuItem");
 		return form;
 	}
 
 	static string Online(Form1 form)
 	{
-		return App.Get<ToolStripStatusLabel>(form, "status_online").Text;
+		return Ui.Get<ToolStripStatusLabel>(form, "status_online").Text;
 	}
 
 	[Fact]
@@ -28,18 +28,18 @@ public class SessionTests
 			Form1 form = Connect(host);
 			try
 			{
-				App.Wait(() => Online(form) == "online");
-				Assert.Equal("PRT01", App.Get<ToolStripStatusLabel>(form, "status_devname").Text);
+				Ui.Wait(() => Online(form) == "online");
+				Assert.Equal("PRT01", Ui.Get<ToolStripStatusLabel>(form, "status_devname").Text);
 				Assert.True(host.Said("terminal type: IBM-3812-1"));
-				Assert.False(App.Get<ToolStripButton>(form, "connectToolStripButton").Enabled);
-				App.Click(form, "disconnectToolStripMenuItem");
-				App.Wait(() => host.Said("client gone"));
+				Assert.False(Ui.Get<ToolStripButton>(form, "connectToolStripButton").Enabled);
+				Ui.Click(form, "disconnectToolStripMenuItem");
+				Ui.Wait(() => host.Said("client gone"));
 				Assert.False(form.mytcp.has_connection());
 				Assert.Equal("offline", Online(form));
 			}
 			finally
 			{
-				App.Close(form);
+				Ui.Close(form);
 			}
 		}
 	}
@@ -53,7 +53,7 @@ public class SessionTests
 			var boxes = Dialogs.Run(() =>
 			{
 				form = Connect(host);
-				App.Wait(() => host.Said("client gone"));
+				Ui.Wait(() => host.Said("client gone"));
 			}, boxes: 1);
 			try
 			{
@@ -62,7 +62,7 @@ public class SessionTests
 			}
 			finally
 			{
-				App.Close(form);
+				Ui.Close(form);
 			}
 		}
 	}
@@ -75,12 +75,12 @@ public class SessionTests
 			Form1 form = Connect(host, ssl: true);
 			try
 			{
-				App.Wait(() => Online(form) == "online");
+				Ui.Wait(() => Online(form) == "online");
 				Assert.True(host.Said("TLS: "));
 			}
 			finally
 			{
-				App.Close(form);
+				Ui.Close(form);
 			}
 		}
 	}
@@ -93,9 +93,9 @@ public class SessionTests
 		var boxes = Dialogs.Run(() =>
 		{
 			form = Connect(host);
-			App.Wait(() => Online(form) == "online");
+			Ui.Wait(() => Online(form) == "online");
 			host.Dispose();
-			App.Wait(() => Online(form) == "offline");
+			Ui.Wait(() => Online(form) == "offline");
 		}, boxes: 1);
 		try
 		{
@@ -104,7 +104,7 @@ public class SessionTests
 		}
 		finally
 		{
-			App.Close(form);
+			Ui.Close(form);
 		}
 	}
 }

@@ -11,17 +11,17 @@ public class StartTests
 	[Fact]
 	public void Window_starts_with_its_tool_bar_from_the_settings()
 	{
-		Form1 form = App.Start();
+		Form1 form = Ui.Start();
 		try
 		{
-			var names = App.Get<ToolStrip>(form, "toolStrip1").Items.Cast<ToolStripItem>().Select(i => i.Name).ToArray();
+			var names = Ui.Get<ToolStrip>(form, "toolStrip1").Items.Cast<ToolStripItem>().Select(i => i.Name).ToArray();
 			Assert.Equal(new[] { "connectToolStripButton", "disconnectToolStripButton", "ToolStripSeparator", "startToolStripButton", "stopToolStripButton", "ToolStripSeparator1", "trayToolStripButton" }, names);
-			Assert.True(App.Get<MenuStrip>(form, "menuStrip1").Visible);
-			Assert.Equal("offline", App.Get<ToolStripStatusLabel>(form, "status_online").Text);
+			Assert.True(Ui.Get<MenuStrip>(form, "menuStrip1").Visible);
+			Assert.Equal("offline", Ui.Get<ToolStripStatusLabel>(form, "status_online").Text);
 		}
 		finally
 		{
-			App.Close(form);
+			Ui.Close(form);
 		}
 	}
 
@@ -54,22 +54,22 @@ public class StartTests
 	[Fact]
 	public void View_settings_and_window_size_are_kept()
 	{
-		Form1 form = App.Start();
-		App.Click(form, "statusBarToolStripMenuItem");
-		App.Click(form, "toolBarToolStripMenuItem");
+		Form1 form = Ui.Start();
+		Ui.Click(form, "statusBarToolStripMenuItem");
+		Ui.Click(form, "toolBarToolStripMenuItem");
 		form.Size = new Size(640, 300);
-		App.Close(form);
-		form = App.Start(clean: false);
+		Ui.Close(form);
+		form = Ui.Start(clean: false);
 		try
 		{
-			Assert.False(App.Get<StatusStrip>(form, "statusStrip1").Visible);
-			Assert.False(App.Get<ToolStrip>(form, "toolStrip1").Visible);
-			Assert.False(App.Get<ToolStripMenuItem>(form, "toolBarToolStripMenuItem").Checked);
+			Assert.False(Ui.Get<StatusStrip>(form, "statusStrip1").Visible);
+			Assert.False(Ui.Get<ToolStrip>(form, "toolStrip1").Visible);
+			Assert.False(Ui.Get<ToolStripMenuItem>(form, "toolBarToolStripMenuItem").Checked);
 			Assert.Equal(new Size(640, 300), form.Size);
 		}
 		finally
 		{
-			App.Close(form);
+			Ui.Close(form);
 		}
 	}
 }
