@@ -160,7 +160,7 @@ static class Ui
 /// </summary>
 static class Dialogs
 {
-	public static List<string> Run(Action action, Action<Form> answer = null, int boxes = 0)
+	public static List<string> Run(Action action, Action<Form> answer = null, int boxes = 0, bool yes = false)
 	{
 		var texts = new List<string>();
 		var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -180,7 +180,10 @@ static class Dialogs
 				if (f.GetType().Name == "MessageBoxForm")
 				{
 					texts.Add(f.Text + ": " + string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
-					f.Close();
+					if (yes)
+						f.DialogResult = DialogResult.Yes;
+					else
+						f.Close();
 				}
 				else if (answer != null)
 				{

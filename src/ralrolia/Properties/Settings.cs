@@ -10,6 +10,15 @@ namespace ralrolia.Properties {
 	internal sealed partial class Settings : ApplicationSettingsBase {
 		public static Settings Default { get; } = (Settings)Synchronized(new Settings());
 
+		/// <summary>
+		/// Back to the defaults: the file goes, and the values are read again. (Mono's own Reset
+		/// saves the values in memory again after asking the provider to reset.)
+		/// </summary>
+		public new void Reset() {
+			System.IO.File.Delete(SettingsFile.FilePath);
+			Reload();
+		}
+
 		[UserScopedSetting, DefaultSettingValue("100, 100")]
 		public System.Drawing.Point MainFormLocation { get { return (System.Drawing.Point)this["MainFormLocation"]; } set { this["MainFormLocation"] = value; } }
 		[UserScopedSetting, DefaultSettingValue("700, 400")]

@@ -11,7 +11,7 @@ namespace ralrolia.Properties {
 	/// usual user.config layout. Mono's own provider keeps them in another file, so import and
 	/// export, which copy that file, would not see them.
 	/// </summary>
-	internal class SettingsFile : SettingsProvider, IApplicationSettingsProvider {
+	internal class SettingsFile : SettingsProvider {
 		const string SECTION = "/configuration/userSettings/ralrolia.Properties.Settings";
 
 		public override string ApplicationName { get { return "ralrolia"; } set { } }
@@ -78,19 +78,6 @@ namespace ralrolia.Properties {
 			}
 			Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
 			doc.Save(FilePath);
-		}
-
-		public void Reset(SettingsContext context) {
-			if (File.Exists(FilePath)) {
-				File.Delete(FilePath);
-			}
-		}
-
-		public void Upgrade(SettingsContext context, SettingsPropertyCollection properties) {
-		}
-
-		public SettingsPropertyValue GetPreviousVersion(SettingsContext context, SettingsProperty property) {
-			return new SettingsPropertyValue(property);
 		}
 	}
 }
