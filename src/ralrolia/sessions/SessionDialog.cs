@@ -321,7 +321,7 @@ namespace ralrolia.sessions {
             // 
             // button_font
             // 
-            this.button_font.Location = new System.Drawing.Point(330, 162);
+            this.button_font.Location = new System.Drawing.Point(330, 140);
             this.button_font.Name = "button_font";
             this.button_font.Size = new System.Drawing.Size(75, 23);
             this.button_font.TabIndex = 15;
