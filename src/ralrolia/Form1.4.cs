@@ -612,6 +612,7 @@ namespace ralrolia {
             } else {
                 configuration = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal);
             }
+            Properties.SettingsFile.FilePath = configuration.FilePath;
             String p, thelp;
 
             p = System.Reflection.Assembly.GetExecutingAssembly().Location;

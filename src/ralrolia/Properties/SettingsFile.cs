@@ -6,10 +6,9 @@ using System.Xml;
 
 namespace ralrolia.Properties {
 	/// <summary>
-	/// Keeps the settings in the file that ConfigurationManager names for this user
-	/// (OpenExeConfiguration(PerUserRoamingAndLocal).FilePath), as userSettings entries in the
-	/// usual user.config layout. Mono's own provider keeps them in another file, so import and
-	/// export, which copy that file, would not see them.
+	/// Keeps the settings in the configuration file that Form1 opens (configuration.FilePath), as
+	/// userSettings entries in the usual user.config layout. Mono's own provider keeps them in
+	/// another file, so import and export, which copy that file, would not see them.
 	/// </summary>
 	internal class SettingsFile : SettingsProvider {
 		const string SECTION = "/configuration/userSettings/ralrolia.Properties.Settings";
@@ -20,9 +19,11 @@ namespace ralrolia.Properties {
 			base.Initialize(name ?? "SettingsFile", config);
 		}
 
-		public static string FilePath {
-			get { return ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath; }
-		}
+		/// <summary>
+		/// The file of Form1.configuration, which Form1 sets before the settings are first read
+		/// (with /U the file beside the program).
+		/// </summary>
+		public static string FilePath = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
 
 		static XmlDocument load_file() {
 			XmlDocument doc = new XmlDocument();
