@@ -48,13 +48,16 @@ public class SessionDialogTests
 	}
 
 	[Fact]
-	public void Session_without_a_name_is_not_saved()
+	public void Session_without_a_name_or_in_secure_mode_is_not_saved()
 	{
 		Form1 form = Ui.Start();
 		try
 		{
 			var boxes = Dialogs.Run(() => Ui.Click(form, "newSessionToolStripMenuItem"), Enter("", "10.0.0.1"));
 			Assert.Contains(boxes, b => b.Contains("A session needs a name"));
+			Ui.Set(form, "command_flag_S", true);
+			boxes = Dialogs.Run(() => Ui.Click(form, "newSessionToolStripMenuItem"), Enter("Secure", "10.0.0.1"), boxes: 1);
+			Assert.Contains(boxes, b => b.Contains("secure mode"));
 			Assert.Equal(0, form.config_sessions());
 		}
 		finally
