@@ -173,29 +173,30 @@ namespace ralrolia {
                     return;
                 }
                 Font font = session.font_print ?? new Font("Courier New", 10);
-                PrintDocument pd = new PrintDocument();
-                pd.DocumentName = Path.GetFileName(filename);
-                pd.PrintController = new StandardPrintController();
-                pd.PrinterSettings.PrinterName = printer_name(session);
-                if (session.printfile) {
-                    pd.PrinterSettings.PrintToFile = true;
-                    pd.PrinterSettings.PrintFileName = Path.Combine(print_folder, "print" + print_number++ + ".ps");
-                }
-                pd.DefaultPageSettings.Landscape = session.landscape;
-                pd.DefaultPageSettings.Margins = new Margins(session.left_margin, session.left_margin, session.top_margin, session.top_margin);
-                print_index = 0;
-                pd.PrintPage += (sender, e) => {
-                    // Line spacing from SLD, in 1/72 inch; the page units are 1/100 inch.
-                    float step = scs_sld * 100f / 72f;
-                    float y = e.MarginBounds.Top;
-                    foreach (string line in page_lines()) {
-                        e.Graphics.DrawString(line, font, Brushes.Black, e.MarginBounds.Left, y);
-                        y += step;
+                using (PrintDocument pd = new PrintDocument()) {
+                    pd.DocumentName = Path.GetFileName(filename);
+                    pd.PrintController = new StandardPrintController();
+                    pd.PrinterSettings.PrinterName = printer_name(session);
+                    if (session.printfile) {
+                        pd.PrinterSettings.PrintToFile = true;
+                        pd.PrinterSettings.PrintFileName = Path.Combine(print_folder, "print" + print_number++ + ".ps");
                     }
-                    print_index++;
-                    e.HasMorePages = scs_page();
-                };
-                pd.Print();
+                    pd.DefaultPageSettings.Landscape = session.landscape;
+                    pd.DefaultPageSettings.Margins = new Margins(session.left_margin, session.left_margin, session.top_margin, session.top_margin);
+                    print_index = 0;
+                    pd.PrintPage += (sender, e) => {
+                        // Line spacing from SLD, in 1/72 inch; the page units are 1/100 inch.
+                        float step = scs_sld * 100f / 72f;
+                        float y = e.MarginBounds.Top;
+                        foreach (string line in page_lines()) {
+                            e.Graphics.DrawString(line, font, Brushes.Black, e.MarginBounds.Left, y);
+                            y += step;
+                        }
+                        print_index++;
+                        e.HasMorePages = scs_page();
+                    };
+                    pd.Print();
+                }
             }
         }
 

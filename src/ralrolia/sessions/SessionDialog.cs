@@ -48,10 +48,14 @@ namespace ralrolia.sessions {
             checkBox_landscape.Checked = s.landscape;
             checkBox_raw.Checked = s.matrix_print;
             font_print = s.font_print;
-            textBox_font.Text = font_print == null ? "" : font_print.Name + ", " + font_print.SizeInPoints + "pt";
+            show_font();
             textBox_left_margin.Text = s.left_margin.ToString();
             textBox_top_margin.Text = s.top_margin.ToString();
             checkBox_printfile.Checked = s.printfile;
+        }
+
+        private void show_font() {
+            textBox_font.Text = font_print == null ? "" : font_print.Name + ", " + font_print.SizeInPoints + "pt";
         }
 
         private void comboBox_name_SelectedIndexChanged(object sender, EventArgs e) {
@@ -66,7 +70,7 @@ namespace ralrolia.sessions {
             dlg.Font = font_print;
             if (dlg.ShowDialog(this) == DialogResult.OK) {
                 font_print = dlg.Font;
-                textBox_font.Text = font_print.Name + ", " + font_print.SizeInPoints + "pt";
+                show_font();
             }
         }
 
