@@ -107,4 +107,30 @@ public class SessionTests
 			Ui.Close(form);
 		}
 	}
+
+	[Fact]
+	public void Tool_bar_connect_lists_the_sessions_and_shows_the_chosen_printer()
+	{
+		using (var host = new Host())
+		{
+			Form1 form = Ui.Start();
+			try
+			{
+				form.connect_ary[0] = new connect_t { inuse = true, name = "Office", ip = "127.0.0.1", port = host.Port, devicename = "PRT01" };
+				form.connect_ary[1] = new connect_t { inuse = true, name = "Warehouse", ip = "127.0.0.1", port = host.Port, devicename = "PRT02", printername = "raw" };
+				Ui.Click(form, "connectToolStripButton");
+				var list = Ui.Get<ToolStripMenuItem>(form, "connectToolStripMenuItem").DropDown;
+				Assert.True(list.Visible);
+				Assert.False(Ui.Get<ToolStripMenuItem>(form, "fileToolStripMenuItem1").DropDown.Visible);
+				list.Items["Warehouse"].PerformClick();
+				Ui.Wait(() => Online(form) == "online");
+				Assert.True(host.Said("device name: PRT02"));
+				Assert.Equal("raw", Ui.Get<ToolStripStatusLabel>(form, "statusline_printer").Text);
+			}
+			finally
+			{
+				Ui.Close(form);
+			}
+		}
+	}
 }

@@ -53,8 +53,7 @@ namespace ralrolia {
             } else if (config_sessions() == 0) {
                 menu_new_edit_Click(sender, e);
             } else {
-                fileToolStripMenuItem1.ShowDropDown();
-                connectToolStripMenuItem.ShowDropDown();
+                connectToolStripMenuItem.DropDown.Show(connectToolStripButton.Owner, connectToolStripButton.Bounds.Left, connectToolStripButton.Bounds.Bottom);
             }
         }
 
@@ -132,6 +131,7 @@ namespace ralrolia {
                 status_menutext.Text = "Connected to " + connect_ary[my_session].ip + ":" + connect_ary[my_session].port;
                 connect_time_counter = 0;
                 connect_start_tick = DateTime.Now.Ticks;
+                show_printer();
                 update_toolbar_status();
             }
         }
