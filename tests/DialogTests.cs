@@ -101,5 +101,27 @@ public class DialogTests
 		Assert.Equal(new[] { "Printer", "/opt/ralrolia", "/C \"Main\" /S" }, strings);
 		Assert.Equal(0, BitConverter.ToInt32(b, at));
 		Assert.Equal(b.Length, at + 4);
+
+		// a session name typed into the dialog, not picked from its list, goes into the arguments
+		Form1 form = Ui.Start();
+		try
+		{
+			form.connect_ary[0] = new connect_t { inuse = true, name = "Office", ip = "127.0.0.1", devicename = "PRT01" };
+			string preview = null;
+			Dialogs.Run(() => Ui.Click(form, "saveShortcutToolStripMenuItem"), f =>
+			{
+				ComboBox names = Ui.Get<ComboBox>(f, "comboBox_sessionnames");
+				Assert.Equal("Office", names.Text);
+				names.Text = "Warehouse";
+				preview = Ui.Get<TextBox>(f, "textBox_parameter").Text;
+				Ui.Get<Button>(f, "button_cancel").PerformClick();
+			});
+			Assert.Contains("Warehouse", preview);
+			Assert.DoesNotContain("Office", preview);
+		}
+		finally
+		{
+			Ui.Close(form);
+		}
 	}
 }

@@ -29,8 +29,12 @@ public class SessionDialogTests
 		Form1 form = Ui.Start();
 		try
 		{
+			// the File menu opened twice: one click on Connect still opens one editor
 			Ui.Call(form, "fileToolStripMenuItem1_Click", null, EventArgs.Empty);
-			Dialogs.Run(() => Ui.Click(form, "connectToolStripMenuItem"), Enter("Alpha", "10.0.0.1"));
+			Ui.Call(form, "fileToolStripMenuItem1_Click", null, EventArgs.Empty);
+			int editors = 0;
+			Dialogs.Run(() => Ui.Click(form, "connectToolStripMenuItem"), f => { editors += f is SessionDialog ? 1 : 0; Enter("Alpha", "10.0.0.1")(f); });
+			Assert.Equal(1, editors);
 			Dialogs.Run(() => Ui.Click(form, "newSessionToolStripMenuItem"), Enter("Beta", "10.0.0.2"));
 			connect_t alpha = form.connect_ary.First(s => s.inuse && s.name == "Alpha");
 			Assert.Equal("10.0.0.1", alpha.ip);

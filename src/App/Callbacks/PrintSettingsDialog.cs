@@ -211,6 +211,7 @@ public class PrintSettingsDialog : System.Windows.Forms.Form {
       // with OK.
       dlg.SelectedPath = textBox_printfolder.Text;
       if( dlg.ShowDialog() == DialogResult.OK ) textBox_printfolder.Text = dlg.SelectedPath;
+      dlg.Dispose();
    }
 
    private void Onapply(object sender, System.EventArgs args) {

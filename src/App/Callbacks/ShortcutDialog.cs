@@ -389,6 +389,7 @@ namespace App.Callbacks
 			this.comboBox_sessionnames.TabIndex = 2;
             this.toolTip.SetToolTip(this.comboBox_sessionnames, StringTable.StringAt526());
 			this.comboBox_sessionnames.SelectedIndexChanged += new System.EventHandler(this.comboBox_name_SelectedIndexChanged);
+			this.comboBox_sessionnames.TextChanged += new System.EventHandler(this.checkBox_Changed);
 			// 
 			// textBox_ip
 			// 

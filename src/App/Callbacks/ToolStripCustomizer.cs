@@ -127,6 +127,7 @@ namespace App.Callbacks
                     }
                 }
             }
+            frm.Dispose();
 
             return res;
         }
