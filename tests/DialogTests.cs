@@ -76,12 +76,12 @@ public class DialogTests
 	{
 		string link = Path.Combine(Path.GetTempPath(), "shortcut-test.lnk");
 		var shortcut = new ShortcutLink();
-		shortcut.A(link);
-		shortcut.a("/opt/ralrolia/ralrolia.exe");
-		shortcut.C("/C \"Main\" /S");
-		shortcut.b("Printer");
-		shortcut.B("/opt/ralrolia");
-		shortcut.d();
+		shortcut.LinkFile = link;
+		shortcut.Target = "/opt/ralrolia/ralrolia.exe";
+		shortcut.Arguments = "/C \"Main\" /S";
+		shortcut.Description = "Printer";
+		shortcut.WorkingDirectory = "/opt/ralrolia";
+		shortcut.Save();
 		byte[] b = File.ReadAllBytes(link);
 		Assert.Equal(0x4C, BitConverter.ToInt32(b, 0));
 		int flags = BitConverter.ToInt32(b, 20);

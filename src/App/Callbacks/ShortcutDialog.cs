@@ -196,20 +196,20 @@ namespace App.Callbacks
 				return;
 			}
 
-			link.A(path_programs + StringTable.Bw() + link_filename + StringTable.StringAt511());
+			link.LinkFile = path_programs + StringTable.Bw() + link_filename + StringTable.StringAt511();
 			// An existing shortcut is overwritten only if the user answers Yes.
-			if(File.Exists(link.A()) && MessageBox.Show(StringTable.StringAt512() + link.A() + StringTable.StringAt513(),StringTable.B(),MessageBoxButtons.YesNo,MessageBoxIcon.Question) == DialogResult.No)
+			if(File.Exists(link.LinkFile) && MessageBox.Show(StringTable.StringAt512() + link.LinkFile + StringTable.StringAt513(),StringTable.B(),MessageBoxButtons.YesNo,MessageBoxIcon.Question) == DialogResult.No)
 			{
 				return;
 			}
 
-			link.a(textBox_path.Text);
+			link.Target = textBox_path.Text;
 			// The arguments come from the preview box, so the shortcut gets exactly the text the
 			// user sees.
-			link.C(textBox_parameter.Text);
-			link.b(textBox_description.Text);
-			link.B(Application.StartupPath);
-			link.d();
+			link.Arguments = textBox_parameter.Text;
+			link.Description = textBox_description.Text;
+			link.WorkingDirectory = Application.StartupPath;
+			link.Save();
 
 			MessageBox.Show(StringTable.StringAt514(),StringTable.k(),MessageBoxButtons.OK,MessageBoxIcon.Information);
 		}
@@ -227,17 +227,17 @@ namespace App.Callbacks
 				return;
 			}
 
-			link.A(my_desktop + StringTable.Bw() + link_filename + StringTable.StringAt511());
-			if(File.Exists(link.A()) && MessageBox.Show(StringTable.StringAt512() + link.A() + StringTable.StringAt513(),StringTable.B(),MessageBoxButtons.YesNo,MessageBoxIcon.Question) == DialogResult.No)
+			link.LinkFile = my_desktop + StringTable.Bw() + link_filename + StringTable.StringAt511();
+			if(File.Exists(link.LinkFile) && MessageBox.Show(StringTable.StringAt512() + link.LinkFile + StringTable.StringAt513(),StringTable.B(),MessageBoxButtons.YesNo,MessageBoxIcon.Question) == DialogResult.No)
 			{
 				return;
 			}
 
-			link.a(textBox_path.Text);
-			link.C(textBox_parameter.Text);
-			link.b(textBox_description.Text);
-			link.B(Application.StartupPath);
-			link.d();
+			link.Target = textBox_path.Text;
+			link.Arguments = textBox_parameter.Text;
+			link.Description = textBox_description.Text;
+			link.WorkingDirectory = Application.StartupPath;
+			link.Save();
 
 			MessageBox.Show(StringTable.StringAt514(),StringTable.k(),MessageBoxButtons.OK,MessageBoxIcon.Information);
 		}
@@ -255,17 +255,17 @@ namespace App.Callbacks
 				return;
 			}
 
-			link.A(path_programs + StringTable.Bw() + link_filename + StringTable.StringAt511());
-			if(File.Exists(link.A()) && MessageBox.Show(StringTable.StringAt512() + link.A() + StringTable.StringAt513(),StringTable.B(),MessageBoxButtons.YesNo,MessageBoxIcon.Question) == DialogResult.No)
+			link.LinkFile = path_programs + StringTable.Bw() + link_filename + StringTable.StringAt511();
+			if(File.Exists(link.LinkFile) && MessageBox.Show(StringTable.StringAt512() + link.LinkFile + StringTable.StringAt513(),StringTable.B(),MessageBoxButtons.YesNo,MessageBoxIcon.Question) == DialogResult.No)
 			{
 				return;
 			}
 
-			link.a(textBox_path.Text);
-			link.C(textBox_parameter.Text);
-			link.b(textBox_description.Text);
-			link.B(Application.StartupPath);
-			link.d();
+			link.Target = textBox_path.Text;
+			link.Arguments = textBox_parameter.Text;
+			link.Description = textBox_description.Text;
+			link.WorkingDirectory = Application.StartupPath;
+			link.Save();
 
 			MessageBox.Show(StringTable.StringAt514(),StringTable.k(),MessageBoxButtons.OK,MessageBoxIcon.Information);
 		}

@@ -11,27 +11,20 @@ namespace App.Callbacks
 	/// </summary>
 	public class ShortcutLink
 	{
-		private string path = "";
-		private string target = "";
-		private string arguments = "";
-		private string description = "";
-		private string working_folder = "";
-
-		public void A(string link_path) { path = link_path; }
-		public string A() { return path; }
-		public void a(string target_path) { target = target_path; }
-		public void C(string args) { arguments = args; }
-		public void b(string text) { description = text; }
-		public void B(string folder) { working_folder = folder; }
+		public string LinkFile { get; set; } = "";
+		public string Target { get; set; } = "";
+		public string Arguments { get; set; } = "";
+		public string Description { get; set; } = "";
+		public string WorkingDirectory { get; set; } = "";
 
 		const int HAS_LINK_INFO = 0x02, HAS_NAME = 0x04, HAS_WORKING_DIR = 0x10, HAS_ARGUMENTS = 0x20, IS_UNICODE = 0x80;
 
 		/// <summary>
-		/// Saves the link to the path set with A.
+		/// Saves the link to LinkFile.
 		/// </summary>
-		public void d()
+		public void Save()
 		{
-			using (BinaryWriter w = new BinaryWriter(File.Create(path)))
+			using (BinaryWriter w = new BinaryWriter(File.Create(LinkFile)))
 			{
 				w.Write(0x4C);
 				w.Write(new Guid("00021401-0000-0000-C000-000000000046").ToByteArray());
@@ -43,7 +36,7 @@ namespace App.Callbacks
 				w.Write(1);					// SW_SHOWNORMAL
 				w.Write(new byte[12]);		// hot key and reserved fields
 
-				byte[] base_path = Encoding.Default.GetBytes(target + "\0");
+				byte[] base_path = Encoding.Default.GetBytes(Target + "\0");
 				const int header = 0x1C, volume = 0x11;
 				w.Write(header + volume + base_path.Length + 1);
 				w.Write(header);
@@ -60,7 +53,7 @@ namespace App.Callbacks
 				w.Write(base_path);
 				w.Write((byte)0);			// empty common path suffix
 
-				foreach (string s in new string[] { description, working_folder, arguments })
+				foreach (string s in new string[] { Description, WorkingDirectory, Arguments })
 				{
 					w.Write((ushort)s.Length);
 					w.Write(Encoding.Unicode.GetBytes(s));

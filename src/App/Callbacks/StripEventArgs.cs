@@ -23,15 +23,8 @@ namespace App.Callbacks {
 		private ToolStripItem[] availableItems;
 		internal StripItemsEventArgs(ToolStrip in_affectedStrip) : base(in_affectedStrip) { }
 
-		/// <summary>
-		/// Hides the base Strip with the item array. Code that reads it through a StripEventArgs
-		/// reference gets the ToolStrip instead.
-		/// </summary>
-		public new ToolStripItem[] Strip {
-			get { return availableItems; }
-		}
-
 		public ToolStripItem[] AvailableItems {
+			get { return availableItems; }
 			set { availableItems = value; }
 		}
 	}

@@ -169,7 +169,7 @@ namespace App.Callbacks
             // changes. Handlers fill the args, and the result is whatever they put there.
             OnSelectedToolStripChanged(args);
 
-            return args.Strip;
+            return args.AvailableItems;
 
         }
 
