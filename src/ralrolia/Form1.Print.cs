@@ -352,9 +352,9 @@ namespace ralrolia {
             case 0x0C:  // FF
                 p_xcor = 0;
                 return true;
-            case 0x05:  // HT: to the next column whose tab_tabel entry is 0
+            case 0x05:  // HT: to the next column whose tab_table entry is 0
                 p_xcor++;
-                while (p_xcor + 1 < tab_tabel.Length && tab_tabel[p_xcor + 1] != 0) {
+                while (p_xcor + 1 < tab_table.Length && tab_table[p_xcor + 1] != 0) {
                     p_xcor++;
                 }
                 return false;

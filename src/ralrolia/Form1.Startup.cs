@@ -19,62 +19,49 @@ namespace ralrolia {
         /// </summary>
         private ToolStripItem[] tool_element(String st) {
             if (st.CompareTo("connectToolStripButton") == 0) {
-                ToolStripItem[] vs = { connectToolStripButton };
-                return vs;
+                return new ToolStripItem[] { connectToolStripButton };
             }
 
             if (st.CompareTo("disconnectToolStripButton") == 0) {
-                ToolStripItem[] vs = { disconnectToolStripButton };
-                return vs;
+                return new ToolStripItem[] { disconnectToolStripButton };
             }
 
             if (st.CompareTo("startToolStripButton") == 0) {
-                ToolStripItem[] vs = { startToolStripButton };
-                return vs;
+                return new ToolStripItem[] { startToolStripButton };
             }
 
             if (st.CompareTo("stopToolStripButton") == 0) {
-                ToolStripItem[] vs = { stopToolStripButton };
-                return vs;
+                return new ToolStripItem[] { stopToolStripButton };
             }
 
             if (st.CompareTo("trayToolStripButton") == 0) {
-                ToolStripItem[] vs = { trayToolStripButton };
-                return vs;
+                return new ToolStripItem[] { trayToolStripButton };
             }
 
 
             if (st.CompareTo("ToolStripSeparator") == 0) {
-                ToolStripItem[] vs = { toolStripSeparator };
-                return vs;
+                return new ToolStripItem[] { toolStripSeparator };
             }
             if (st.CompareTo("ToolStripSeparator1") == 0) {
-                ToolStripItem[] vs = { toolStripSeparator1 };
-                return vs;
+                return new ToolStripItem[] { toolStripSeparator1 };
             }
             if (st.CompareTo("ToolStripSeparator2") == 0) {
-                ToolStripItem[] vs = { toolStripSeparator2 };
-                return vs;
+                return new ToolStripItem[] { toolStripSeparator2 };
             }
             if (st.CompareTo("ToolStripSeparator3") == 0) {
-                ToolStripItem[] vs = { toolStripSeparator3 };
-                return vs;
+                return new ToolStripItem[] { toolStripSeparator3 };
             }
             if (st.CompareTo("ToolStripSeparator4") == 0) {
-                ToolStripItem[] vs = { toolStripSeparator4 };
-                return vs;
+                return new ToolStripItem[] { toolStripSeparator4 };
             }
             if (st.CompareTo("ToolStripSeparator5") == 0) {
-                ToolStripItem[] vs = { toolStripSeparator5 };
-                return vs;
+                return new ToolStripItem[] { toolStripSeparator5 };
             }
             if (st.CompareTo("ToolStripSeparator6") == 0) {
-                ToolStripItem[] vs = { toolStripSeparator6 };
-                return vs;
+                return new ToolStripItem[] { toolStripSeparator6 };
             }
             if (st.CompareTo("ToolStripSeparator7") == 0) {
-                ToolStripItem[] vs = { toolStripSeparator7 };
-                return vs;
+                return new ToolStripItem[] { toolStripSeparator7 };
             }
 
             return null;
@@ -251,26 +238,26 @@ namespace ralrolia {
         }
         private void do_save_toolbar() {
             int i;
-            int cc = toolStrip1.Items.Count;
-            ToolStripItem[] vs = new ToolStripItem[toolStrip1.Items.Count];
-            toolStrip1.Items.CopyTo(vs, 0);
-            int ss = 0;
+            int count = toolStrip1.Items.Count;
+            ToolStripItem[] items = new ToolStripItem[count];
+            toolStrip1.Items.CopyTo(items, 0);
+            int separators = 0;
 
-            for (i = 0; i < cc; i++) {
+            for (i = 0; i < count; i++) {
                 // Items with an empty Name are stored as separators too. Separators are renamed in
                 // order as ToolStripSeparator, ToolStripSeparator1, ToolStripSeparator2 and so on.
                 // tool_element resolves only up to ToolStripSeparator7, so at most eight
                 // separators come back on reload.
-                if (vs[i].Name.Length == 0 || vs[i].Name.StartsWith("ToolStripSeparator")) {
-                    if (ss == 0)
+                if (items[i].Name.Length == 0 || items[i].Name.StartsWith("ToolStripSeparator")) {
+                    if (separators == 0)
                         save_toolbar(i, "ToolStripSeparator");
                     else
-                        save_toolbar(i, "ToolStripSeparator" + ss);
-                    ss++;
+                        save_toolbar(i, "ToolStripSeparator" + separators);
+                    separators++;
 
 
                 } else {
-                    save_toolbar(i, vs[i].Name);
+                    save_toolbar(i, items[i].Name);
                 }
             }
             // Slots after the last item are set to empty, so a shorter toolbar leaves no stale
@@ -288,10 +275,9 @@ namespace ralrolia {
             int i;
             for (i = 0; i < MAX_TOOLBAR_ITEMS; i++) {
                 if (toolbar_ary[i] != null && toolbar_ary[i].Length > 0) {
-                    ToolStripItem[] kk;
-                    kk = tool_element(toolbar_ary[i]);
-                    if (kk != null)
-                        toolStrip1.Items.AddRange(kk);
+                    ToolStripItem[] items = tool_element(toolbar_ary[i]);
+                    if (items != null)
+                        toolStrip1.Items.AddRange(items);
                 }
             }
         }
@@ -531,7 +517,7 @@ namespace ralrolia {
         ///
 
         private byte[,] vram_shadow = new byte[256, 256];
-        private byte[] tab_tabel = new byte[600];
+        private byte[] tab_table = new byte[600];
 
         int scs_mpp = 255;
         int scs_mpl = 255;
@@ -613,18 +599,18 @@ namespace ralrolia {
                 configuration = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal);
             }
             Properties.SettingsFile.FilePath = configuration.FilePath;
-            String p, thelp;
+            String exe_path, help_file;
 
-            p = System.Reflection.Assembly.GetExecutingAssembly().Location;
-            int x = p.LastIndexOf('\\');
+            exe_path = System.Reflection.Assembly.GetExecutingAssembly().Location;
+            int x = exe_path.LastIndexOf('\\');
             if (x < 0) {
-                thelp = "mtn3812.chm";
+                help_file = "mtn3812.chm";
             } else {
                 // The help file is expected in the same folder as the executable.
-                thelp = p.Remove(x) + @"\" + "mtn3812.chm";
+                help_file = exe_path.Remove(x) + @"\" + "mtn3812.chm";
             }
 
-            helpProvider1.HelpNamespace = thelp;
+            helpProvider1.HelpNamespace = help_file;
         
             // Runs only while UpgradeRequired is set. Clearing and saving the flag makes later
             // starts skip this step.
@@ -662,8 +648,8 @@ namespace ralrolia {
             }
 
 
-            msgFliter = new MyMessageFilter(this);
-            Application.AddMessageFilter(msgFliter);
+            msgFilter = new MyMessageFilter(this);
+            Application.AddMessageFilter(msgFilter);
 
 
             if (!param_statusStrip1) {
@@ -720,13 +706,13 @@ namespace ralrolia {
 
             load_ebcdic_file();
 
-            // Every tab_tabel entry is set to 1, then columns 9, 17, 25 and so on, every 8th, are
+            // Every tab_table entry is set to 1, then columns 9, 17, 25 and so on, every 8th, are
             // set to 0.
-            for (i = 0; i < tab_tabel.Length; i++) {
-                tab_tabel[i] = 1;
+            for (i = 0; i < tab_table.Length; i++) {
+                tab_table[i] = 1;
             }
-            for (i = 9; i < tab_tabel.Length; i += 8) {
-                tab_tabel[i] = 0;
+            for (i = 9; i < tab_table.Length; i += 8) {
+                tab_table[i] = 0;
             }
 
             // Secure mode (/S) disables the menus that change configuration or licensing. The
@@ -843,13 +829,13 @@ namespace ralrolia {
         }
 
         public void load_ebcdic_file() {
-            string thelp, thelp2;
-            string p = System.Reflection.Assembly.GetExecutingAssembly().Location;
-            int x = p.LastIndexOf('\\');
+            string mapping_file, line;
+            string exe_path = System.Reflection.Assembly.GetExecutingAssembly().Location;
+            int x = exe_path.LastIndexOf('\\');
             if (x < 0) {
-                thelp = "ebcdic." + param_codepage;
+                mapping_file = "ebcdic." + param_codepage;
             } else {
-                thelp = p.Remove(x) + @"\" + "ebcdic." + param_codepage;
+                mapping_file = exe_path.Remove(x) + @"\" + "ebcdic." + param_codepage;
             }
 
             try {
@@ -857,22 +843,22 @@ namespace ralrolia {
                 // Reads "ebcdic.<codepage>" from beside the executable. Lines starting with '#' or
                 // shorter than two characters are skipped. Each line gives two tokens separated by
                 // a single space, as in "x1 y1", and anything after the second token is ignored.
-                using (StreamReader sr = new StreamReader(thelp)) {
-                    while ((thelp2 = sr.ReadLine()) != null) {
-                        if (thelp2 != null && thelp2.Length > 1 && thelp2[0] != '#') {
+                using (StreamReader sr = new StreamReader(mapping_file)) {
+                    while ((line = sr.ReadLine()) != null) {
+                        if (line != null && line.Length > 1 && line[0] != '#') {
                             int i;
                             string s1 = "";
                             string s2 = "";
-                            for (i = 0; i < thelp2.Length && thelp2[i] != ' '; i += 1) {
-                                s1 += thelp2[i];
+                            for (i = 0; i < line.Length && line[i] != ' '; i += 1) {
+                                s1 += line[i];
 
                             }
                             // Only one separating space is skipped. With two spaces the second
                             // token comes out empty and the line is dropped.
                             i += 1;
-                            if (i < thelp2.Length) {
-                                for (; i < thelp2.Length && thelp2[i] != ' '; i += 1) {
-                                    s2 += thelp2[i];
+                            if (i < line.Length) {
+                                for (; i < line.Length && line[i] != ' '; i += 1) {
+                                    s2 += line[i];
                                 }
                                 if (s1.Length > 0 && s2.Length > 0) {
                                     xvt.save_ebcdic(s1, s2);
@@ -882,7 +868,7 @@ namespace ralrolia {
                     }
                 }
             } catch (Exception) {
-                MessageBox.Show("Cannot open EBCDIC mapping file. The display will not be correct\nMissing file: " + thelp, "Mocha Telnet", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Cannot open EBCDIC mapping file. The display will not be correct\nMissing file: " + mapping_file, "Mocha Telnet", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 

@@ -22,8 +22,8 @@ namespace ralrolia {
 	{
 		const int AUX_SIZE=4096;			// GUI size of aux_buf
 		const int MY_MAXLINE=600;
-		const int MAX_MPP=255;				// Vertical size of GUI in characters
-		const int MAX_MPL=255;				// Horizontal size of GUI in characters
+		const int MAX_MPP=255;				// Horizontal size of a page in characters
+		const int MAX_MPL=255;				// Vertical size of a page in lines
 		const int DEFAULT_SLD=12;			// Lines before newpage
 		const int KEEP_ALIVE_INTERVAL=10;	// Send one char every KEEP_ALIVE_INTERVAL second
 
@@ -150,7 +150,7 @@ namespace ralrolia {
 		public  bool		eor_state=false;			// Next char is EOR
 		public  bool		lost_session_message_shown=false;	// No messages to lost sessions
 				
-		public  int			my_session;			// Parameter to conn_ralrolia constructor
+		public  int			my_session;			// Index in connect_ary of the current session
 		private bool		check_license_flag=false;
 		private bool		show_license_bad_flag;
 		private bool		show_license_ok_flag;
@@ -164,7 +164,7 @@ namespace ralrolia {
 		public tn3812tcp			mytcp;
 		public tn3812xvt			xvt;
 			
-		private MyMessageFilter		msgFliter;
+		private MyMessageFilter		msgFilter;
 
 		public int mylparam;
 		/*************************************************/

@@ -1,8 +1,8 @@
 namespace App.Callbacks
 {
     /// <summary>
-    /// 定义一个参数为 byte[] 的公共方法。
+    /// Callback that receives one byte array.
     /// </summary>
-    /// <param name="data">参数</param>
+    /// <param name="data">The bytes</param>
     public delegate void BytesHandler(byte[] data);
 }

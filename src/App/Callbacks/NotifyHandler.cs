@@ -1,7 +1,7 @@
 namespace App.Callbacks
 {
     /// <summary>
-    /// 定义一个成员不需要参数的公共方法。
+    /// Callback that takes no arguments.
     /// </summary>
     public delegate void NotifyHandler();
 }

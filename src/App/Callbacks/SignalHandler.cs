@@ -1,7 +1,7 @@
 namespace App.Callbacks
 {
     /// <summary>
-    /// 不需要任何参数的方法。
+    /// Callback that takes no arguments.
     /// </summary>
     public delegate void SignalHandler();
 }
