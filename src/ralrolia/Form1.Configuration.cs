@@ -419,34 +419,30 @@ namespace ralrolia
             this.toolbar_ary[13] = Settings.Default.toolstrip13;
             this.toolbar_ary[14] = Settings.Default.toolstrip14;
             this.toolbar_ary[15] = Settings.Default.toolstrip15;
-            // Indices from here on are mostly written in hex and mix with a few decimal ones, but
-            // they stay in step with the setting number. 0x10 is 16 for toolstrip16, 0x1a is 26
-            // for toolstrip26, and 0x27 is 39 for toolstrip39. Any new entry must keep that
-            // one-to-one pairing.
-            this.toolbar_ary[0x10] = Settings.Default.toolstrip16;
-            this.toolbar_ary[0x11] = Settings.Default.toolstrip17;
-            this.toolbar_ary[0x12] = Settings.Default.toolstrip18;
-            this.toolbar_ary[0x13] = Settings.Default.toolstrip19;
+            this.toolbar_ary[16] = Settings.Default.toolstrip16;
+            this.toolbar_ary[17] = Settings.Default.toolstrip17;
+            this.toolbar_ary[18] = Settings.Default.toolstrip18;
+            this.toolbar_ary[19] = Settings.Default.toolstrip19;
             this.toolbar_ary[20] = Settings.Default.toolstrip20;
-            this.toolbar_ary[0x15] = Settings.Default.toolstrip21;
-            this.toolbar_ary[0x16] = Settings.Default.toolstrip22;
-            this.toolbar_ary[0x17] = Settings.Default.toolstrip23;
-            this.toolbar_ary[0x18] = Settings.Default.toolstrip24;
-            this.toolbar_ary[0x19] = Settings.Default.toolstrip25;
-            this.toolbar_ary[0x1a] = Settings.Default.toolstrip26;
-            this.toolbar_ary[0x1b] = Settings.Default.toolstrip27;
-            this.toolbar_ary[0x1c] = Settings.Default.toolstrip28;
-            this.toolbar_ary[0x1d] = Settings.Default.toolstrip29;
+            this.toolbar_ary[21] = Settings.Default.toolstrip21;
+            this.toolbar_ary[22] = Settings.Default.toolstrip22;
+            this.toolbar_ary[23] = Settings.Default.toolstrip23;
+            this.toolbar_ary[24] = Settings.Default.toolstrip24;
+            this.toolbar_ary[25] = Settings.Default.toolstrip25;
+            this.toolbar_ary[26] = Settings.Default.toolstrip26;
+            this.toolbar_ary[27] = Settings.Default.toolstrip27;
+            this.toolbar_ary[28] = Settings.Default.toolstrip28;
+            this.toolbar_ary[29] = Settings.Default.toolstrip29;
             this.toolbar_ary[30] = Settings.Default.toolstrip30;
-            this.toolbar_ary[0x1f] = Settings.Default.toolstrip31;
-            this.toolbar_ary[0x20] = Settings.Default.toolstrip32;
-            this.toolbar_ary[0x21] = Settings.Default.toolstrip33;
-            this.toolbar_ary[0x22] = Settings.Default.toolstrip34;
-            this.toolbar_ary[0x23] = Settings.Default.toolstrip35;
-            this.toolbar_ary[0x24] = Settings.Default.toolstrip36;
-            this.toolbar_ary[0x25] = Settings.Default.toolstrip37;
-            this.toolbar_ary[0x26] = Settings.Default.toolstrip38;
-            this.toolbar_ary[0x27] = Settings.Default.toolstrip39;
+            this.toolbar_ary[31] = Settings.Default.toolstrip31;
+            this.toolbar_ary[32] = Settings.Default.toolstrip32;
+            this.toolbar_ary[33] = Settings.Default.toolstrip33;
+            this.toolbar_ary[34] = Settings.Default.toolstrip34;
+            this.toolbar_ary[35] = Settings.Default.toolstrip35;
+            this.toolbar_ary[36] = Settings.Default.toolstrip36;
+            this.toolbar_ary[37] = Settings.Default.toolstrip37;
+            this.toolbar_ary[38] = Settings.Default.toolstrip38;
+            this.toolbar_ary[39] = Settings.Default.toolstrip39;
         }
     }
 }

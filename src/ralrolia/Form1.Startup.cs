@@ -517,23 +517,23 @@ namespace ralrolia {
         ///
 
         private byte[,] vram_shadow = new byte[256, 256];
-        private byte[] tab_table = new byte[600];
+        private byte[] tab_table = new byte[MY_MAXLINE];
 
-        int scs_mpp = 255;
-        int scs_mpl = 255;
-        int scs_sld = 12;
+        int scs_mpp = MAX_MPP;
+        int scs_mpl = MAX_MPL;
+        int scs_sld = DEFAULT_SLD;
         public int scriptno = 1;
         public String device_name = "";
 
         public String param_codepage = "037";
         public HelpProvider helpProvider1 = new HelpProvider();
 
-        public int P_MAX_SESSIONS = 20;
+        public int P_MAX_SESSIONS = MAX_SESSIONS;
         String lictype = "";
         public bool vtlogstart = true;
 
-        public connect_t[] connect_ary = new connect_t[20];      // Session information
-        private String[] toolbar_ary = new String[40];
+        public connect_t[] connect_ary = new connect_t[MAX_SESSIONS];      // Session information
+        private String[] toolbar_ary = new String[MAX_TOOLBAR_ITEMS];
 
         public String param_lickey = "";
         public String param_company = "";

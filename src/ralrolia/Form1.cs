@@ -13,8 +13,6 @@ using ralrolia.toolstrip;
 using System.Configuration;
 using App.Callbacks;
 using System.Security.Cryptography.X509Certificates;
-#if TN3270_LIBRARY
-#endif
 
 #pragma warning disable CS0162, CS1522
 namespace ralrolia {

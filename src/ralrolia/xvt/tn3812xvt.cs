@@ -206,16 +206,14 @@ namespace ralrolia.xvt
             try
             {
                 System.Text.Encoding enc = System.Text.Encoding.GetEncoding(m_form.param_encoding);
-                string s = enc.GetString(barr, index, length);
-                return s;
+                return enc.GetString(barr, index, length);
             }
             catch (Exception)
             {
                 try
                 {
                     System.Text.Encoding enc = System.Text.Encoding.GetEncoding(0);
-                    string s = enc.GetString(barr, index, length);
-                    return s;
+                    return enc.GetString(barr, index, length);
                 }
                 catch (Exception)
                 {
@@ -233,7 +231,7 @@ namespace ralrolia.xvt
 		public tn3812xvt(Form1 form)
 		{
 			m_form = form;
-			my_state = (int)STATE_INIT;
+			my_state = STATE_INIT;
 			response = false;
 			reset_ebcdic();
 			init_response_codes();
@@ -242,7 +240,7 @@ namespace ralrolia.xvt
 		public void init_all()
 		{
 			response = false;
-			my_state = (int)STATE_INIT;
+			my_state = STATE_INIT;
 		}
 
 
@@ -340,7 +338,6 @@ namespace ralrolia.xvt
 
 
 			byte[] tmp = new byte[response_size];
-			if (tmp == null) return null;
             for (int i = 0; i < response_size; i++) tmp[i] = response_data[i];
             return tmp;
 		}
