@@ -246,7 +246,7 @@ namespace App.Callbacks
 		{
 			string link_filename = textBox_title.Text;
 
-			String path_programs = Environment.GetFolderPath(Environment.SpecialFolder.Startup);
+			String path_startup = Environment.GetFolderPath(Environment.SpecialFolder.Startup);
 
 			if(comboBox_sessionnames.Text == null || comboBox_sessionnames.Text.Length == 0)
 			{
@@ -255,7 +255,7 @@ namespace App.Callbacks
 				return;
 			}
 
-			link.LinkFile = path_programs + StringTable.Bw() + link_filename + StringTable.StringAt511();
+			link.LinkFile = path_startup + StringTable.Bw() + link_filename + StringTable.StringAt511();
 			if(File.Exists(link.LinkFile) && MessageBox.Show(StringTable.StringAt512() + link.LinkFile + StringTable.StringAt513(),StringTable.B(),MessageBoxButtons.YesNo,MessageBoxIcon.Question) == DialogResult.No)
 			{
 				return;
@@ -279,16 +279,16 @@ namespace App.Callbacks
 		{
 		}
 
-        protected override void Dispose(bool o)
+        protected override void Dispose(bool disposing)
         {
-            if(o)
+            if(disposing)
             {
                 if(components != null)
 				{
                 components.Dispose();
 				}
             }
-            base.Dispose (o);
+            base.Dispose (disposing);
         }
 
 		private void InitializeComponent()
