@@ -845,7 +845,7 @@ namespace ralrolia {
                 // a single space, as in "x1 y1", and anything after the second token is ignored.
                 using (StreamReader sr = new StreamReader(mapping_file)) {
                     while ((line = sr.ReadLine()) != null) {
-                        if (line != null && line.Length > 1 && line[0] != '#') {
+                        if (line.Length > 1 && line[0] != '#') {
                             int i;
                             string s1 = "";
                             string s2 = "";

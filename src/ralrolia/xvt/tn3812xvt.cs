@@ -317,7 +317,7 @@ namespace ralrolia.xvt
                 if (barr.Length>0) a = barr[0];
 			}
 
-			if (e >= 0 && e <= 0xFF && a >= 0 && a <= 0xff)
+			if (e <= 0xFF && a <= 0xff)
 			{
 				ebcdic_ascii[e] = (byte)a;
 				ascii_ebcdic[a] = (byte)e;
